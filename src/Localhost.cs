@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using Ionic.Zip;
+
+namespace VelsaRix
+{
+    /// <summary>
+    /// Static helpers that refresh the local DITA setup under C:\DITA from the shared network
+    /// store.
+    /// </summary>
+    public static class Localhost
+    {
+        /// <summary>
+        /// This method asks permission before performing the local host include file update
+        /// </summary>
+        public static void UpdateWebhelpIncludesAsk()
+        {
+
+            string msg = Properties.Resources.msg_UpdateLocalhostFIles + Environment.NewLine + Environment.NewLine + Properties.Resources.msg_DoYouWantToContinue; 
+            string ttl = Properties.Resources.ttl_UpdateLocalhostFiles;
+            DialogResult result = MessageBox.Show(msg, ttl, MessageBoxButtons.YesNo);
+
+            if (result == DialogResult.Yes)
+            {
+                // Go update the local host files withoug message.
+                UpdateWebhelpIncludes();
+            }
+        }
+
+        /// <summary>
+        /// This method performs the local host include file update
+        /// </summary>
+        public static void UpdateWebhelpIncludes()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            
+            string originalFileLocation, targetFileLocation;
+
+            targetFileLocation = @"C:\DITA";
+            originalFileLocation = @"\\webhelpstore.example\webhelp\dev\SelvoTix\DITA_InstallationFiles\DITA.zip";
+
+            // The package is copied into document storage and extracted from there. The local copy
+            // is deleted once extraction is done.
+            string sourceDIta = Globals.SelvoTixDocumentStorage + @"\DITA.zip";
+            // If the package is not on the store, the user is told and nothing under C:\DITA is
+            // changed.
+            if (File.Exists(originalFileLocation))
+            {
+                File.Copy(originalFileLocation, sourceDIta, true);
+            }
+            else
+            {
+                string msg = Properties.Resources.msg_FileMissing;
+                string ttl = Properties.Resources.ttl_FileMissing;
+                MessageBox.Show(msg, ttl, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // Files in the package overwrite existing files without prompting. Files in C:\DITA
+            // that the package does not contain are left in place.
+            using (ZipFile zip = ZipFile.Read(sourceDIta))
+            {
+                zip.ExtractAll(targetFileLocation, ExtractExistingFileAction.OverwriteSilently);
+            }
+
+            // The delete comes after the using block because the open ZipFile keeps the archive
+            // file in use until it is disposed.
+            File.Delete(sourceDIta);
+
+            // Copy the version information to the C:\DITA directory
+            originalFileLocation = @"\\webhelpstore.example\webhelp\dev\SelvoTix\DITA_InstallationFiles\version.txt";
+            targetFileLocation = @"C:\DITA\version.txt";
+            // This copy runs after extraction, so it replaces any version.txt the package itself
+            // contained.
+            File.Copy(originalFileLocation, targetFileLocation, true);
+
+
+            Cursor.Current = Cursors.Default;
+            
+            string msg2 = Properties.Resources.msg_DitaFilesUpdated;
+            string ttl2 = Properties.Resources.ttl_DitaFilesUpdated;
+            MessageBox.Show(msg2, ttl2, MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+        }
+
+        /// <summary>
+        /// After the user agrees, copies webhelp-include files from the store into the local
+        /// resources folder, keeping subfolders, and lists each copied file.
+        /// </summary>
+        public static void DownloadLocalhostResources()
+        {
+
+            string sourceDir, targetDir;
+            bool UpdatesAvailable = false;
+            string msg_Complete = Properties.Resources.msg_UpdateLocalhostResourcesComplete + Environment.NewLine;
+
+
+            string msg = Properties.Resources.msg_UpdateLocalhostResources;
+            string ttl = Properties.Resources.ttl_UpdateLocalhostResources;
+            DialogResult result = MessageBox.Show(msg, ttl, System.Windows.Forms.MessageBoxButtons.YesNo
+            , System.Windows.Forms.MessageBoxIcon.Exclamation);
+            if (result == DialogResult.Yes)
+            {
+                _ = Cursors.WaitCursor;
+
+                targetDir = @"C:\DITA\server\resources\webhelp-includes";
+                sourceDir = @"\\webhelpstore.example\webhelp\dev\resources\webhelp-includes";
+
+
+                string[] fileList = Directory.GetFiles(sourceDir, "*", System.IO.SearchOption.AllDirectories);
+                if (!File.Exists(targetDir))
+                {
+                    Directory.CreateDirectory(targetDir);
+                }
+
+
+                Array.ForEach(fileList, (originalFileLocation) =>
+                {
+                    FileInfo originalFile = new System.IO.FileInfo(originalFileLocation);
+                    // The target path swaps the source root for the target root. For example,
+                    // ...\webhelp-includes\css\a.css becomes
+                    // C:\DITA\server\resources\webhelp-includes\css\a.css.
+                    FileInfo targetFile = new FileInfo(originalFileLocation.Replace(sourceDir, targetDir));
+
+                    if (targetFile.Exists)
+                    {
+                        // An existing file is replaced only when the source is larger. An edited
+                        // file of equal or smaller size is not copied.
+                        if (originalFile.Length > targetFile.Length)
+                        {
+                            originalFile.CopyTo(targetFile.FullName, true);
+                            msg_Complete = msg_Complete + " - " + targetFile.FullName + Environment.NewLine;
+                            UpdatesAvailable = true;
+                        }
+                    }
+                    else
+                    {
+                        // The folder chain is created first because CopyTo needs the target
+                        // directory to exist. Overwrite is false because this branch only runs
+                        // when the target does not exist.
+                        Directory.CreateDirectory(targetFile.DirectoryName);
+                        originalFile.CopyTo(targetFile.FullName, false);
+
+                        msg_Complete = msg_Complete + " - " + targetFile.FullName + Environment.NewLine;
+                        UpdatesAvailable = true;
+                    }
+
+
+                });
+
+                _ = Cursors.Default;
+
+
+
+            }
+            // This is also reached when the user answers No. UpdatesAvailable is then still false,
+            // so the "no updates" message is shown.
+            if (UpdatesAvailable == true)
+            {
+                // FormMessageBox reads its title and text from these Globals when it loads, so
+                // they must be set before ShowDialog.
+                Globals.MBoxMsg = msg_Complete;
+                Globals.MBoxTtl = "Resource files updated";
+                using (FormMessageBox MBox = new FormMessageBox())
+                {
+                    MBox.StartPosition = FormStartPosition.CenterScreen;
+
+                    MBox.ShowDialog();
+                }
+            }
+            else
+            {
+                UpdatesAvailable = false;
+
+                string msg3 = Properties.Resources.msg_NoResourceUpdates;
+                string ttl3 = Properties.Resources.ttl_NoResourceUpdates;
+                MessageBox.Show(msg3, ttl3, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+    }
+}
