@@ -311,6 +311,7 @@ namespace VelsaRix
 
         private void DeleteSelectedProfile()
         {
+            BtnProfile_Delete_Click(this, EventArgs.Empty);
         }
 
         private void DevelopmentToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,0 +1,59 @@
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VelsaRix.Tests
+{
+    [Collection("ui")]
+    public class StorageTests
+    {
+        [Fact]
+        public void SettingsWrittenByXmlManagerAreReadBack()
+        {
+            Ui.FreshStorage();
+            Data data = new Data { FirstName = "Ada", EditorFontSize = 14, HideTestingColumn = true, SelectedTheme = "Theme_7" };
+
+            XmlManager.XmlDataWriter(data, Globals.XmlSettingsFile);
+            Data read = XmlManager.XmlDataReader(Globals.XmlSettingsFile);
+
+            Assert.Equal("Ada", read.FirstName);
+            Assert.Equal(14, read.EditorFontSize);
+            Assert.True(read.HideTestingColumn);
+            Assert.Equal("Theme_7", read.SelectedTheme);
+        }
+
+        [Fact]
+        public void SingleFileProfileAddedInTheControlIsSavedAndLoadedAgain()
+        {
+            Ui.FreshStorage();
+            // The profiles file as the first start leaves it: a Profile table with no rows.
+            DataSet empty = new DataSet("Profiles");
+            DataTable table = empty.Tables.Add("Profile");
+            table.Columns.Add("Source");
+            table.Columns.Add("Target");
+            empty.WriteXml(Globals.DefaultSingleProfilesPath, XmlWriteMode.WriteSchema);
+
+            using (Form host = new Form())
+            using (SingleFiles single = new SingleFiles())
+            {
+                host.Controls.Add(single);
+                var shown = Ui.Answer(DialogResult.OK, host.Show);
+                Assert.Empty(shown);
+                Ui.Get<TextBox>(single, "txtProfileSource").Text = @"C:\DITA\server\Guide\index.html";
+                Ui.Get<TextBox>(single, "txtProfileTarget").Text = @"\dev\Guide\";
+                Ui.Click(single, "BtnProfile_Add_Click");
+
+                StringAssert(File.ReadAllText(Globals.DefaultSingleProfilesPath), @"<Source>C:\DITA\server\Guide\index.html</Source>");
+                DataGridView grid = Ui.Get<DataGridView>(single, "dgvProfiles");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(@"\dev\Guide\", grid.Rows[0].Cells["Target"].Value);
+            }
+        }
+
+        private static void StringAssert(string text, string part)
+        {
+            Assert.Contains(part, text);
+        }
+    }
+}

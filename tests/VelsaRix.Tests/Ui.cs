@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace VelsaRix.Tests
+{
+    /// <summary>
+    /// Reaches a form's or control's private members the way its designer wiring does.
+    /// </summary>
+    internal static class Ui
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object owner, string name)
+        {
+            FieldInfo field = owner.GetType().GetField(name, Any);
+            return (T)(field != null ? field.GetValue(owner) : owner.GetType().GetProperty(name, Any).GetValue(owner));
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
+        }
+
+        public static void Click(object owner, string handler)
+        {
+            Call(owner, handler, owner, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Runs the action and answers each message box it shows, as a user would; returns the
+        /// title and text of each box.
+        /// </summary>
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.GetType().Name == "MessageBoxForm" && form.Visible && form.DialogResult == DialogResult.None)
+                        {
+                            shown.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", Any)?.GetValue(form));
+                            form.DialogResult = answer;
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>Empties the storage folder, as on a first start.</summary>
+        public static void FreshStorage()
+        {
+            if (Directory.Exists(Globals.SelvoTixDocumentStorage))
+                Directory.Delete(Globals.SelvoTixDocumentStorage, true);
+            Directory.CreateDirectory(Globals.SelvoTixProfilesStorage);
+        }
+    }
+}
