@@ -9,9 +9,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using Ionic.Zip;
-using VelsaRix.AppData;
 using VelsaRix.Properties;
-using VelsaRix.Publishing;
 
 namespace VelsaRix
 {

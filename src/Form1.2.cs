@@ -335,7 +335,7 @@ namespace VelsaRix
             // columns to their content, replaces the fixed widths set above.
             lstArchives.View = View.List;
             lstArchives.Items.Clear();
-            DirectoryInfo di = new DirectoryInfo(@"\\webhelp-storage.example\webhelp\stg\~Archives\ProductionArchives");
+            DirectoryInfo di = new DirectoryInfo(@"\\fileshare.example\webhelp\stg\~Archives\ProductionArchives");
             FileInfo[] fi = di.GetFiles("*.zip");
             if (cbFiltered.Checked == true)
             {
@@ -659,7 +659,7 @@ namespace VelsaRix
                     CbStartIDTWithWindows.Checked = data.StartIDTWhenWindowsStarts;
                     CbCenterIDTWithinScreen.Checked = data.CenterIDTWithinScreen;
                     CbDoNotBringToFront.Checked = data.DoNotBringToFrontAtStartup;
-                    CbSettings_CheckVPNStatus.Checked = data.CheckVPNStatusOnStartup;
+                    CbSettings_CheckVPNStatus.Checked = !data.CheckVPNStatusOnStartup;
 
 
                     // Collapsed navigation clears button captions and narrows the panel to 44

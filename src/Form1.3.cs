@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace VelsaRix
 {
-    [Guid("5CC838B5-4434-4742-8A60-B4906D848DA7")]
     public partial class Form1 : Form
     {
         private void CreateCodeArchiveOfCurrentVersionToolStripMenuItem_Click(object sender, EventArgs e)

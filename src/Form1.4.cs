@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 namespace VelsaRix
 {
-    [System.Runtime.InteropServices.Guid("5CC838B5-4434-4742-8A60-B4906D848DA7")]
     public partial class Form1 : Form
     {
 
@@ -406,7 +405,7 @@ namespace VelsaRix
                     pnlProgressBar.Visible = true;
                 }
 
-                foreach (ListViewItem item in lvPublishingQueue.Items) //Repeat the following tasks for each item in the publishing queue
+                foreach (ListViewItem item in lvPublishingQueue.Items.Cast<ListViewItem>().ToList()) //Repeat the following tasks for each item in the publishing queue
                 {
                     var watch = System.Diagnostics.Stopwatch.StartNew();
                     Globals.RecPub_ProfileName = item.SubItems[0].Text;

@@ -35,6 +35,8 @@ namespace VelsaRix
             InitializeComponent();
 
             MenuStripProfiles.Renderer = new ToolStripProfessionalRenderer(new ProfileToolsColorTable());
+            cboLandingPages.SelectedIndexChanged += CboLandingPages_SelectedIndexChanged;
+            btnRestoreArchive.Click += BtnRestoreArchive_Click;
         }
 
         public object XmlFileManager { get; private set; }
@@ -457,14 +459,17 @@ namespace VelsaRix
             {
                 string logHeaderVersion = " | SelvoTix Tools version: " + Application.ProductVersion;
                 string logHeader = "\n\n========== " + RightNow + logHeaderVersion + " ==========\n";
-                File.AppendAllText(Globals.DefaultErrorLogPath, logHeader + ex);
+                // The background workers log too, so one write at a time.
+                lock (Globals.DefaultErrorLogPath)
+                {
+                    File.AppendAllText(Globals.DefaultErrorLogPath, logHeader + ex);
+                }
             }
         }
 
         /// <summary>
-        /// The first write creates the file with start, end, total and method as child elements of
-        /// Pub. Later appends store the same values as attributes, so anything reading the history
-        /// must accept both forms.
+        /// The first write creates the file; every Pub stores profile, date, server, start, end,
+        /// total and method as attributes, the form the dashboard reads.
         /// </summary>
         private void AddRecPubVariablesToRecPubXML()
         {
@@ -484,10 +489,10 @@ namespace VelsaRix
                             writer.WriteAttributeString("profile", Globals.RecPub_ProfileName);
                             writer.WriteAttributeString("date", Globals.RecPub_Date);
                             writer.WriteAttributeString("server", Globals.ServerSelected);
-                            writer.WriteElementString("start", Globals.RecPub_PublishStartTime);
-                            writer.WriteElementString("end", Globals.RecPub_PublishEndTime);
-                            writer.WriteElementString("total", Globals.RecPub_PublishTotalTime);
-                            writer.WriteElementString("method", Globals.PublishingMethod);
+                            writer.WriteAttributeString("start", Globals.RecPub_PublishStartTime);
+                            writer.WriteAttributeString("end", Globals.RecPub_PublishEndTime);
+                            writer.WriteAttributeString("total", Globals.RecPub_PublishTotalTime);
+                            writer.WriteAttributeString("method", Globals.PublishingMethod);
                             writer.WriteEndElement(); //</Pub>
                         }
                         writer.WriteEndElement(); //</Pubs>

@@ -1,11 +1,10 @@
 // Stand-in for the FontAwesome.Sharp library (not served by NuGet here): only the members that
 // SelvoTix Tools uses. An IconButton draws the glyph of its IconChar from the Font Awesome font
-// installed by Debian's fonts-font-awesome, copied beside this assembly at build time.
+// installed by Debian's fonts-font-awesome.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using System.IO;
 using System.Windows.Forms;
 
 namespace FontAwesome.Sharp
@@ -62,68 +61,44 @@ namespace FontAwesome.Sharp
         private int iconSize = 48;
         private FlipOrientation flip;
 
-        public IconChar IconChar { get { return iconChar; } set { iconChar = value; Invalidate(); } }
-        public Color IconColor { get { return iconColor; } set { iconColor = value; Invalidate(); } }
+        public IconChar IconChar { get { return iconChar; } set { iconChar = value; UpdateGlyph(); } }
+        public Color IconColor { get { return iconColor; } set { iconColor = value; UpdateGlyph(); } }
         public IconFont IconFont { get; set; }
-        public int IconSize { get { return iconSize; } set { iconSize = value; Invalidate(); } }
-        public FlipOrientation Flip { get { return flip; } set { flip = value; Invalidate(); } }
+        public int IconSize { get { return iconSize; } set { iconSize = value; UpdateGlyph(); } }
+        public FlipOrientation Flip { get { return flip; } set { flip = value; UpdateGlyph(); } }
 
+        /// <summary>The Font Awesome family that Debian's fonts-font-awesome installs.</summary>
         private static FontFamily IconFontFamily
         {
-            get
-            {
-                if (fontFamily == null)
-                {
-                    string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fontawesome-webfont.ttf");
-                    if (!File.Exists(path))
-                        path = "/usr/share/fonts-font-awesome/fonts/fontawesome-webfont.ttf";
-                    PrivateFontCollection fonts = new PrivateFontCollection();
-                    fonts.AddFontFile(path);
-                    fontFamily = fonts.Families[0];
-                }
-                return fontFamily;
-            }
+            get { return fontFamily ?? (fontFamily = new FontFamily("FontAwesome")); }
         }
 
-        protected override void OnPaint(PaintEventArgs e)
+        /// <summary>
+        /// The glyph becomes the button's Image, so the button lays it out beside its text as
+        /// ImageAlign and TextImageRelation say.
+        /// </summary>
+        private void UpdateGlyph()
         {
-            base.OnPaint(e);
             if (iconChar == IconChar.None || iconSize <= 0)
-                return;
-
-            using (Bitmap glyph = new Bitmap(iconSize, iconSize))
             {
-                using (Graphics g = Graphics.FromImage(glyph))
-                using (Font font = new Font(IconFontFamily, iconSize * 0.75f, GraphicsUnit.Pixel))
-                using (Brush brush = new SolidBrush(iconColor))
-                using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-                {
-                    g.TextRenderingHint = TextRenderingHint.AntiAlias;
-                    g.SmoothingMode = SmoothingMode.AntiAlias;
-                    g.DrawString(char.ConvertFromUtf32((int)iconChar), font, brush, new RectangleF(0, 0, iconSize, iconSize), format);
-                }
-                if (flip == FlipOrientation.Horizontal)
-                    glyph.RotateFlip(RotateFlipType.RotateNoneFlipX);
-                else if (flip == FlipOrientation.Vertical)
-                    glyph.RotateFlip(RotateFlipType.RotateNoneFlipY);
-
-                e.Graphics.DrawImage(glyph, GlyphBounds(glyph.Size));
+                Image = null;
+                return;
             }
-        }
-
-        /// <summary>Places the glyph as ImageAlign says, the way a Button places its Image.</summary>
-        private Rectangle GlyphBounds(Size size)
-        {
-            int x = (Width - size.Width) / 2, y = (Height - size.Height) / 2;
-            if ((ImageAlign & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0)
-                x = Padding.Left + 2;
-            else if ((ImageAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)
-                x = Width - size.Width - Padding.Right - 2;
-            if ((ImageAlign & (ContentAlignment.TopLeft | ContentAlignment.TopCenter | ContentAlignment.TopRight)) != 0)
-                y = Padding.Top + 2;
-            else if ((ImageAlign & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0)
-                y = Height - size.Height - Padding.Bottom - 2;
-            return new Rectangle(new Point(x, y), size);
+            Bitmap glyph = new Bitmap(iconSize, iconSize);
+            using (Graphics g = Graphics.FromImage(glyph))
+            using (Font font = new Font(IconFontFamily, iconSize * 0.75f, GraphicsUnit.Pixel))
+            using (Brush brush = new SolidBrush(iconColor))
+            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                g.TextRenderingHint = TextRenderingHint.AntiAlias;
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                g.DrawString(char.ConvertFromUtf32((int)iconChar), font, brush, new RectangleF(0, 0, iconSize, iconSize), format);
+            }
+            if (flip == FlipOrientation.Horizontal)
+                glyph.RotateFlip(RotateFlipType.RotateNoneFlipX);
+            else if (flip == FlipOrientation.Vertical)
+                glyph.RotateFlip(RotateFlipType.RotateNoneFlipY);
+            Image = glyph;
         }
     }
 }
