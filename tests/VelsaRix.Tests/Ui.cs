@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace VelsaRix.Tests
 {
@@ -56,9 +57,18 @@ namespace VelsaRix.Tests
             return shown;
         }
 
-        /// <summary>Empties the storage folder, as on a first start.</summary>
+        /// <summary>Starts the main window as Program does, answering any message box with OK.</summary>
+        public static Form1 Start()
+        {
+            Form1 form = new Form1();
+            Assert.Empty(Answer(DialogResult.OK, form.Show));
+            return form;
+        }
+
+        /// <summary>Empties the storage folder and the settings, as on a first start.</summary>
         public static void FreshStorage()
         {
+            Properties.Settings.Default.Reset();
             if (Directory.Exists(Globals.SelvoTixDocumentStorage))
                 Directory.Delete(Globals.SelvoTixDocumentStorage, true);
             Directory.CreateDirectory(Globals.SelvoTixProfilesStorage);

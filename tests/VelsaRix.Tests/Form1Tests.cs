@@ -1,0 +1,90 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace VelsaRix.Tests
+{
+    [Collection("ui")]
+    public class Form1Tests
+    {
+        private static void AddProfile(Form1 form, string name, string source, string server)
+        {
+            Ui.Get<TextBox>(form, "TxtProfileName").Text = name;
+            Ui.Get<TextBox>(form, "TxtProfileSource").Text = source;
+            Ui.Get<TextBox>(form, "TxtProfileServer").Text = server;
+            Ui.Click(form, "BtnAddProfile_Click");
+        }
+
+        [Fact]
+        public void FirstStartCreatesStorageAndShowsTheDashboard()
+        {
+            Ui.FreshStorage();
+            Directory.Delete(Globals.SelvoTixDocumentStorage, true);
+
+            using (Form1 form = Ui.Start())
+            {
+                Assert.True(File.Exists(Globals.DefaultErrorLogPath));
+                Assert.True(File.Exists(Globals.PublishLogPath));
+                Assert.True(File.Exists(Globals.DefaultProfilesPath));
+                Assert.True(Ui.Get<Panel>(form, "PnlOverview").Visible);
+                Assert.IsType<SingleFiles>(Ui.Get<Panel>(form, "pnlSingleFiles").Controls[0]);
+
+                Ui.Click(form, "IconBtnPubAssist_Click");
+                Assert.True(Ui.Get<Panel>(form, "pnlPubAssist").Visible);
+                Ui.Click(form, "IconBtnSettings_Click");
+                Assert.True(Ui.Get<Panel>(form, "PnlSettings").Visible);
+            }
+        }
+
+        [Fact]
+        public void AddedProfileLandsInTheProfilesFileAndTheList()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                AddProfile(form, "Guide", @"C:\DITA\out\Guide", @"Guide\EN");
+
+                XElement profile = XDocument.Load(Globals.DefaultProfilesPath).Root.Element("Profile");
+                Assert.Equal("Guide", profile.Element("Name").Value);
+                Assert.Equal(@"Guide\EN", profile.Element("Server").Value);
+                Assert.Equal("Guide", Ui.Get<ListView>(form, "lstProfiles").Items.Cast<ListViewItem>().Single().Text);
+                Assert.Equal("Guide", Ui.Get<ComboBox>(form, "cboProfiles").Items[0]);
+            }
+        }
+
+        [Fact]
+        public void PublishToStagingQueuesTheSelectedProfile()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                AddProfile(form, "Guide", @"C:\DITA\out\Guide", @"Guide\EN");
+                Ui.Get<ComboBox>(form, "cboProfiles").SelectedIndex = 0;
+                Assert.Equal("Guide", Ui.Get<TextBox>(form, "TxtProfileName").Text);
+
+                Ui.Click(form, "StagingToolStripMenuItem3_Click");
+
+                XElement queued = XDocument.Load(Globals.PublishingQueuePath).Root.Element("Profile");
+                Assert.Equal("/stg/", queued.Element("Server").Value);
+                Assert.Equal(@"C:\DITA\out\Guide", queued.Element("Source").Value);
+                Assert.Equal("Open Queue (1)", Ui.Get<Button>(form, "btnOpenQueue").Text);
+            }
+        }
+
+        [Fact]
+        public void ThemeButtonStoresItsColoursAndName()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Click(form, "BtnTheme_7_Click");
+
+                Assert.Equal(System.Drawing.Color.FromArgb(19, 32, 35), Properties.Settings.Default.Color_MainFormBackColor);
+                Assert.Equal(System.Drawing.Color.FromArgb(65, 108, 123), Properties.Settings.Default.Color_LeftPanelBackColor);
+                Assert.Equal("Theme_7", XmlManager.XmlDataReader(Globals.XmlSettingsFile).SelectedTheme);
+            }
+        }
+    }
+}
