@@ -345,7 +345,7 @@ namespace VelsaRix
             }
             foreach (FileInfo f in fi)
             {
-                ListViewItem lvi = new ListViewItem(f.ToString());
+                ListViewItem lvi = new ListViewItem(f.Name);
                 long fileSize = f.Length;
                 // This is the last write time, despite the variable name.
                 DateTime lastAccessDate = f.LastWriteTime;

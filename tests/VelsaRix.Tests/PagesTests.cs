@@ -1,0 +1,141 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Ionic.Zip;
+using Xunit;
+
+namespace VelsaRix.Tests
+{
+    [Collection("ui")]
+    public class PagesTests
+    {
+        private static void Record(Form1 form, string profile, string server, string total)
+        {
+            Globals.RecPub_ProfileName = profile;
+            Globals.RecPub_Date = "12/01/2026";
+            Globals.ServerSelected = server;
+            Globals.RecPub_PublishStartTime = "12/01/2026 10:00";
+            Globals.RecPub_PublishEndTime = "12/01/2026 10:02";
+            Globals.RecPub_PublishTotalTime = total;
+            Globals.PublishingMethod = "FileSystem";
+            Ui.Call(form, "AddRecPubVariablesToRecPubXML");
+        }
+
+        [Fact]
+        public void DashboardFiltersAndDeletesRecentPublications()
+        {
+            Ui.FreshStorage();
+            using (Form1 recorder = new Form1())
+            {
+                Record(recorder, "Guide", "Development", "2.00");
+                Record(recorder, "Admin", "Production", "4.00");
+            }
+            using (Form1 form = Ui.Start())
+            {
+                DataGridView grid = Ui.Get<DataGridView>(form, "DgvRecentPublications");
+                Label total = Ui.Get<Label>(form, "LblTotalNumOfRecords");
+                Assert.Equal("2", total.Text);
+                Assert.Equal("3.00", Ui.Get<Label>(form, "LblAvgTimeValue").Text);
+
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Ui.Click(form, "IconBtn_RecPub_Filter_Click");
+                Assert.Equal("1", total.Text);
+                Assert.Equal("Admin", grid.Rows[0].Cells["profile"].Value);
+                Ui.Click(form, "IconBtn_RecPub_FilterRemove_Click");
+                Assert.Equal("2", total.Text);
+
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "IconBtnDeleteRecentPublicationItem_Click"));
+                Assert.Equal(new[] { "Admin" }, XDocument.Load(Globals.RecPub_XMLFile).Root.Elements("Pub").Select(p => (string)p.Attribute("profile")));
+                Assert.Equal("1", total.Text);
+            }
+        }
+
+        [Fact]
+        public void SettingsAndUrlVariablesSurviveARestart()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                CheckBox doNotCheckVpn = Ui.Get<CheckBox>(form, "CbSettings_CheckVPNStatus");
+                doNotCheckVpn.Checked = true;
+                doNotCheckVpn.Checked = false;
+                Ui.Get<CheckBox>(form, "cbUseVariables").Checked = true;
+                ComboBox audience = Ui.Get<ComboBox>(form, "cboAudience");
+                audience.Text = "admin";
+                Ui.Call(form, "CboAudience_KeyDown", audience, new KeyEventArgs(Keys.Enter));
+                form.Close();
+            }
+            Assert.Equal(new[] { "admin" }, File.ReadAllLines(Globals.Path_var_audience));
+            Assert.True(Properties.Settings.Default.ShowUrlVariables);
+
+            using (Form1 form = Ui.Start())
+            {
+                Assert.False(Ui.Get<CheckBox>(form, "CbSettings_CheckVPNStatus").Checked);
+                Assert.True(XmlManager.XmlDataReader(Globals.XmlSettingsFile).CheckVPNStatusOnStartup);
+                Ui.Click(form, "IconBtnPubAssist_Click");
+                Assert.Contains("admin", Ui.Get<ComboBox>(form, "cboAudience").Items.Cast<string>());
+            }
+        }
+
+        [Fact]
+        public void RestoreArchivePageListsTheProductionArchives()
+        {
+            Ui.FreshStorage();
+            const string archives = "/fileshare.example/webhelp/stg/~Archives/ProductionArchives";
+            Directory.CreateDirectory(archives);
+            using (ZipFile zip = new ZipFile())
+            {
+                zip.AddEntry("index.html", "archived");
+                zip.Save(archives + "/Guide_2026-12-01_100000.zip");
+            }
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Click(form, "BtnRestoreProfileArchive_Click");
+
+                Assert.True(Ui.Get<Panel>(form, "pnlRestoreArchive").Visible);
+                ListView list = Ui.Get<ListView>(form, "lstArchives");
+                list.Items.Cast<ListViewItem>().Single(i => i.Text == "Guide_2026-12-01_100000.zip").Selected = true;
+                Assert.True(Ui.Get<Button>(form, "btnRestoreArchive").Enabled);
+            }
+        }
+
+        [Fact]
+        public void EditorShowsThePublishingLogAndLandingPagesTakeTheServer()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                File.WriteAllText(Globals.PublishLogPath, "Guide published");
+                Ui.Click(form, "IconBtnEditor_Click");
+                ToolStripComboBox documents = Ui.Get<ToolStripComboBox>(form, "toolStripComboDocSelection");
+                documents.SelectedIndex = documents.FindStringExact("Publishing Log");
+                Assert.Equal("Guide published", Ui.Get<RichTextBox>(form, "rtbEditor").Text);
+
+                Ui.Get<ToolStripComboBox>(form, "cboLandingPages").SelectedIndex = 2;
+                Assert.Equal("dev-", Globals.LandingPage_SelectedServer);
+            }
+        }
+
+        [Fact]
+        public void OxygenOptionsAreBackedUpAndRestored()
+        {
+            Ui.FreshStorage();
+            string options = "/tmp/selvotix-tests/oxyOptionsSa.xml";
+            File.WriteAllText(options, "<options>mine</options>");
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Get<TextBox>(form, "txtPathToOxygenFile").Text = options;
+                Ui.Answer(DialogResult.OK, () => Ui.Click(form, "BtnSaveOxygenBackup_Click"));
+                string backup = Ui.Get<TextBox>(form, "txtOxyBackupFilePath").Text;
+                Assert.Equal("<options>mine</options>", File.ReadAllText(backup));
+
+                File.WriteAllText(options, "<options>broken</options>");
+                Ui.Get<TextBox>(form, "txtOxyPathToSaveTo").Text = options;
+                Ui.Answer(DialogResult.OK, () => Ui.Click(form, "BtnOxyRestore_Click"));
+                Assert.Equal("<options>mine</options>", File.ReadAllText(options));
+            }
+        }
+    }
+}
