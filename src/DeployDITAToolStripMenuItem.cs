@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
@@ -20,13 +21,21 @@ namespace VelsaRix
                 return;
             }
             ProcessStartInfo start = new ProcessStartInfo("powershell.exe", "-ExecutionPolicy Bypass -File \"" + script + "\"") { UseShellExecute = false };
-            await Task.Run(() =>
+            try
             {
-                using (Process deploy = Process.Start(start))
+                await Task.Run(() =>
                 {
-                    deploy.WaitForExit();
-                }
-            });
+                    using (Process deploy = Process.Start(start))
+                    {
+                        deploy.WaitForExit();
+                    }
+                });
+            }
+            catch (Win32Exception ex)
+            {
+                // PowerShell itself is missing on this machine.
+                MessageBox.Show(ex.Message + "\n" + start.FileName, Properties.Resources.ttl_PS1NotFound, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
