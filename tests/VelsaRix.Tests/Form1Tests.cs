@@ -35,6 +35,8 @@ namespace VelsaRix.Tests
                 Assert.True(Ui.Get<Panel>(form, "pnlPubAssist").Visible);
                 Ui.Click(form, "IconBtnSettings_Click");
                 Assert.True(Ui.Get<Panel>(form, "PnlSettings").Visible);
+                Ui.Click(form, "BtnHelp_Click");
+                Assert.True(Ui.Get<ContextMenuStrip>(form, "ContextMenuHelp").Visible);
             }
         }
 
