@@ -766,13 +766,11 @@ namespace VelsaRix
                 case "Colorways_Dark":
                     BtnTheme_Colorways_Dark.PerformClick();
                     break;
-                // The saved name and the clicked button are crossed for the two Abstract themes:
-                // "Balanced" applies the Bold button and "Bold" applies the Balanced one.
                 case "Colorways_Abstract_Balanced":
-                    BtnTheme_Colorways_Abstract_Bold.PerformClick();
+                    BtnTheme_Colorways_Abstract_Balanced.PerformClick();
                     break;
                 case "Colorways_Abstract_Bold":
-                    BtnTheme_Colorways_Abstract_Balanced.PerformClick();
+                    BtnTheme_Colorways_Abstract_Bold.PerformClick();
                     break;
                 case "Colorways_Abstract_Soft":
                     BtnTheme_Colorways_Abstract_Soft.PerformClick();
