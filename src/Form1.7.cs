@@ -100,7 +100,6 @@ namespace VelsaRix
             // The single-file publishing page fills the Pub Assist area when it is shown.
             pnlSingleFiles.Dock = DockStyle.Fill;
             pnlSingleFiles.Controls.Add(new SingleFiles { Dock = DockStyle.Fill });
-            BgwPublishQueue.DoWork += (s, args) => PublishQueue();
 
             IconBtnOverview_Click(this, EventArgs.Empty);
         }

@@ -37,6 +37,7 @@ namespace VelsaRix
             MenuStripProfiles.Renderer = new ToolStripProfessionalRenderer(new ProfileToolsColorTable());
             cboLandingPages.SelectedIndexChanged += CboLandingPages_SelectedIndexChanged;
             btnRestoreArchive.Click += BtnRestoreArchive_Click;
+            BgwPublishQueue.DoWork += (s, args) => PublishQueue();
         }
 
         public object XmlFileManager { get; private set; }

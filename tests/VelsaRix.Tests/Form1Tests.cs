@@ -9,14 +9,6 @@ namespace VelsaRix.Tests
     [Collection("ui")]
     public class Form1Tests
     {
-        private static void AddProfile(Form1 form, string name, string source, string server)
-        {
-            Ui.Get<TextBox>(form, "TxtProfileName").Text = name;
-            Ui.Get<TextBox>(form, "TxtProfileSource").Text = source;
-            Ui.Get<TextBox>(form, "TxtProfileServer").Text = server;
-            Ui.Click(form, "BtnAddProfile_Click");
-        }
-
         [Fact]
         public void FirstStartCreatesStorageAndShowsTheDashboard()
         {
@@ -46,7 +38,7 @@ namespace VelsaRix.Tests
             Ui.FreshStorage();
             using (Form1 form = Ui.Start())
             {
-                AddProfile(form, "Guide", @"C:\DITA\out\Guide", @"Guide\EN");
+                Ui.Profile(form, "Guide", @"C:\DITA\out\Guide", @"Guide\EN", "BtnAddProfile_Click");
 
                 XElement profile = XDocument.Load(Globals.DefaultProfilesPath).Root.Element("Profile");
                 Assert.Equal("Guide", profile.Element("Name").Value);
@@ -62,7 +54,7 @@ namespace VelsaRix.Tests
             Ui.FreshStorage();
             using (Form1 form = Ui.Start())
             {
-                AddProfile(form, "Guide", @"C:\DITA\out\Guide", @"Guide\EN");
+                Ui.Profile(form, "Guide", @"C:\DITA\out\Guide", @"Guide\EN", "BtnAddProfile_Click");
                 Ui.Get<ComboBox>(form, "cboProfiles").SelectedIndex = 0;
                 Assert.Equal("Guide", Ui.Get<TextBox>(form, "TxtProfileName").Text);
 

@@ -25,14 +25,6 @@ namespace VelsaRix.Tests
             return output;
         }
 
-        private static void Queue(Form1 form, string name, string source, string server, string menuItemHandler)
-        {
-            Ui.Get<TextBox>(form, "TxtProfileName").Text = name;
-            Ui.Get<TextBox>(form, "TxtProfileSource").Text = source;
-            Ui.Get<TextBox>(form, "TxtProfileServer").Text = server;
-            Ui.Click(form, menuItemHandler);
-        }
-
         [Fact]
         public void PublishingTheQueueCopiesEachProfileAndRecordsIt()
         {
@@ -43,8 +35,8 @@ namespace VelsaRix.Tests
 
             using (Form1 form = Ui.Start())
             {
-                Queue(form, "Guide", MakeOutput("Guide"), "Guide/EN", "DevelopmentToolStripMenuItem3_Click");
-                Queue(form, "Admin", MakeOutput("Admin"), "Admin", "StagingToolStripMenuItem3_Click");
+                Ui.Profile(form, "Guide", MakeOutput("Guide"), "Guide/EN", "DevelopmentToolStripMenuItem3_Click");
+                Ui.Profile(form, "Admin", MakeOutput("Admin"), "Admin", "StagingToolStripMenuItem3_Click");
                 Ui.Get<CheckBox>(form, "cbShowProgressBars").Checked = true;
                 Ui.Click(form, "IconBtnPubAssist_Click");
                 Ui.Click(form, "BtnOpenQueue_Click");

@@ -57,6 +57,15 @@ namespace VelsaRix.Tests
             return shown;
         }
 
+        /// <summary>Types a profile into PubAssist's profile details and runs the handler on it.</summary>
+        public static void Profile(Form1 form, string name, string source, string server, string handler)
+        {
+            Get<TextBox>(form, "TxtProfileName").Text = name;
+            Get<TextBox>(form, "TxtProfileSource").Text = source;
+            Get<TextBox>(form, "TxtProfileServer").Text = server;
+            Click(form, handler);
+        }
+
         /// <summary>Starts the main window as Program does, answering any message box with OK.</summary>
         public static Form1 Start()
         {
