@@ -8,10 +8,6 @@
 /* user32: ends a mouse capture; the title-bar drag calls it before asking Windows to move. */
 int ReleaseCapture(void) { return 1; }
 
-/* user32: messages such as WM_SETREDRAW and the caption drag have no window manager to reach
-   under Mono; like Mono's own SendMessage, it handles none and returns 0. */
-int SendMessage(void *hWnd, int msg, int wParam, int lParam) { (void)hWnd; (void)msg; (void)wParam; (void)lParam; return 0; }
-
 /* user32: a window handed over by another process is never minimised here. */
 int IsIconic(void *hWnd) { (void)hWnd; return 0; }
 

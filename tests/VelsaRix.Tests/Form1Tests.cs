@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -78,6 +79,26 @@ namespace VelsaRix.Tests
                 Assert.Equal(System.Drawing.Color.FromArgb(19, 32, 35), Properties.Settings.Default.Color_MainFormBackColor);
                 Assert.Equal(System.Drawing.Color.FromArgb(65, 108, 123), Properties.Settings.Default.Color_LeftPanelBackColor);
                 Assert.Equal("Theme_7", XmlManager.XmlDataReader(Globals.XmlSettingsFile).SelectedTheme);
+            }
+        }
+
+        [Fact]
+        public void UsbWebserverStartsWithTheProgramAndStops()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Get<CheckBox>(form, "CbStartUSBWebserver").Checked = true;
+            }
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Click(form, "IconBtnPubAssist_Click");
+                Assert.True(Properties.Settings.Default.USBWebserverIsRunning);
+                Assert.NotEmpty(Process.GetProcessesByName("USBWebserver"));
+
+                Ui.Click(form, "StopToolStripMenuItem_Click");
+                Assert.False(Properties.Settings.Default.USBWebserverIsRunning);
+                Assert.Empty(Process.GetProcessesByName("USBWebserver"));
             }
         }
     }

@@ -84,7 +84,6 @@ namespace VelsaRix.Tests
         {
             Ui.FreshStorage();
             const string archives = "/fileshare.example/webhelp/stg/~Archives/ProductionArchives";
-            Directory.CreateDirectory(archives);
             using (ZipFile zip = new ZipFile())
             {
                 zip.AddEntry("index.html", "archived");

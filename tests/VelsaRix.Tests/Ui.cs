@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,6 +14,20 @@ namespace VelsaRix.Tests
     internal static class Ui
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// Sets up the share and USBWebserver stand-ins with the script that the README's start
+        /// runs, from this build folder, which is also the working folder where the sounds lie.
+        /// </summary>
+        static Ui()
+        {
+            string output = AppDomain.CurrentDomain.BaseDirectory;
+            using (Process setup = Process.Start("bash", Path.Combine(output, "../../../../../stubs/setup") + " " + output))
+            {
+                setup.WaitForExit();
+                Assert.Equal(0, setup.ExitCode);
+            }
+        }
 
         public static T Get<T>(object owner, string name)
         {
