@@ -926,6 +926,7 @@ namespace VelsaRix
             lvPublishingQueue.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             lvPublishingQueue.AutoArrange = false;
             lvPublishingQueue.BackColor = Color.FromArgb(60, 49, 47);
+            lvPublishingQueue.ContextMenuStrip = ContextMenuAltQueue;
             lvPublishingQueue.Font = new Font("Segoe UI", 10F);
             lvPublishingQueue.ForeColor = Color.White;
             lvPublishingQueue.FullRowSelect = true;

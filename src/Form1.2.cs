@@ -397,9 +397,7 @@ namespace VelsaRix
                         // the outer catch only logs, leaving all labels as they were.
                         string monthOfRec = content.Substring(0, 2);
                         string yearOfRec = content.Substring(content.Length - 4);
-                        // The month is compared without the year, so a record from the same month
-                        // of any earlier year also counts toward the monthly figure.
-                        if (monthOfRec == thisMonth)
+                        if (monthOfRec == thisMonth && yearOfRec == thisYear)
                         {
                             pubsMonth++;
                         }

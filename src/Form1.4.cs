@@ -409,7 +409,6 @@ namespace VelsaRix
                 {
                     var watch = System.Diagnostics.Stopwatch.StartNew();
                     Globals.RecPub_ProfileName = item.SubItems[0].Text;
-                    Globals.RecPub_ServerPublishedTo = Globals.ServerSelected;
                     // The record date uses a fixed month/day/year format. The start and end times
                     // use the current culture's format.
                     Globals.RecPub_Date = DateTime.Now.ToString("MM/dd/yyyy");
@@ -440,6 +439,7 @@ namespace VelsaRix
                             Globals.ServerSelected = "Production";
                             break;
                     }
+                    Globals.RecPub_ServerPublishedTo = Globals.ServerSelected;
 
                     string productName = item.SubItems[0].Text;
                     string LocalDirectoryPath = item.SubItems[1].Text;
@@ -489,7 +489,7 @@ namespace VelsaRix
 
                     // Production content is zipped before the delete step below. Moving the
                     // archive after the delete would archive an empty target.
-                    if (serverServerFolder == "/prod/")
+                    if (serverServerFolder == "/prod/" && Directory.Exists(TargetFolder))
                     {
                         //Create a copy of the production files being overwritten as a non-destructive safety precution.  These folders will be compressed to save space.
                         string dateTimeStamp = DateTime.Now.ToString("yyyy-MM-dd_HHmmss");
@@ -507,7 +507,7 @@ namespace VelsaRix
                         {
                             zip.AddDirectory(TargetFolder); // recurses subdirectories
                             zip.Comment = "This archive was created at " + System.DateTime.Now.ToString("G");
-                            zip.Save(archiveZipName);
+                            zip.Save(Path.GetFullPath(archiveZipName));
 
                             LogEntry = (DateTime.Now + ": Production files archived.");
                             txtLog.Invoke(new MethodInvoker(delegate
@@ -563,6 +563,7 @@ namespace VelsaRix
                         txtLog.AppendText(LogEntry + Environment.NewLine);
                     }));
 
+                    Directory.CreateDirectory(TargetFolder);
                     //v 2.2.1 - multithread with Parallel.Foreach to double the speed. From https://stackoverflow.com/a/12661606
                     System.Threading.Tasks.Parallel.ForEach(Directory.GetDirectories(LocalDirectoryPath, "*.*", SearchOption.AllDirectories), dirPath =>
                     {

@@ -235,7 +235,7 @@ namespace VelsaRix
 
                     // Save writes to the path the old zip was just moved away from; any exception
                     // here skips CursorDefault and leaves the wait cursor showing.
-                    zip.Save(portable_zip_path);
+                    zip.Save(Path.GetFullPath(portable_zip_path));
                 }
 
                 CursorDefault();

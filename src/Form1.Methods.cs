@@ -254,7 +254,7 @@ namespace VelsaRix
             }
             // The archive is extracted under the root, then the environment folder, then the
             // profile's server path, e.g. root + \prod\ + the server text.
-            string restorePath = Globals.AzureFSRoot + targetFolder + TxtProfileServer.Text;
+            string restorePath = Path.GetFullPath(Globals.AzureFSRoot + targetFolder + TxtProfileServer.Text);
 
             if (this.InvokeRequired)
             {

@@ -86,6 +86,7 @@ namespace VelsaRix.Tests
         public void UsbWebserverStartsWithTheProgramAndStops()
         {
             Ui.FreshStorage();
+            Ui.FreshStandIns();
             using (Form1 form = Ui.Start())
             {
                 Ui.Get<CheckBox>(form, "CbStartUSBWebserver").Checked = true;

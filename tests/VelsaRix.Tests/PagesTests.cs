@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,10 +11,10 @@ namespace VelsaRix.Tests
     [Collection("ui")]
     public class PagesTests
     {
-        private static void Record(Form1 form, string profile, string server, string total)
+        private static void Record(Form1 form, string profile, string server, string total, string date = "12/01/2026")
         {
             Globals.RecPub_ProfileName = profile;
-            Globals.RecPub_Date = "12/01/2026";
+            Globals.RecPub_Date = date;
             Globals.ServerSelected = server;
             Globals.RecPub_PublishStartTime = "12/01/2026 10:00";
             Globals.RecPub_PublishEndTime = "12/01/2026 10:02";
@@ -53,6 +54,22 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void MonthFigureLeavesOutTheSameMonthOfAnEarlierYear()
+        {
+            Ui.FreshStorage();
+            using (Form1 recorder = new Form1())
+            {
+                Record(recorder, "Guide", "Development", "2.00", DateTime.Now.ToString("MM/dd/yyyy"));
+                Record(recorder, "Guide", "Development", "2.00", DateTime.Now.AddYears(-1).ToString("MM/dd/yyyy"));
+            }
+            using (Form1 form = Ui.Start())
+            {
+                Assert.Equal("2", Ui.Get<Label>(form, "LblTotalNumOfRecords").Text);
+                Assert.Equal("1", Ui.Get<Label>(form, "LblPubsMonthValue").Text);
+            }
+        }
+
+        [Fact]
         public void SettingsAndUrlVariablesSurviveARestart()
         {
             Ui.FreshStorage();
@@ -83,7 +100,8 @@ namespace VelsaRix.Tests
         public void RestoreArchivePageListsTheProductionArchives()
         {
             Ui.FreshStorage();
-            const string archives = "/fileshare.example/webhelp/stg/~Archives/ProductionArchives";
+            Ui.FreshStandIns();
+            const string archives = Ui.Share + "/stg/~Archives/ProductionArchives";
             using (ZipFile zip = new ZipFile())
             {
                 zip.AddEntry("index.html", "archived");

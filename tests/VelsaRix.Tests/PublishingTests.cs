@@ -4,43 +4,54 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Ionic.Zip;
 using Xunit;
 
 namespace VelsaRix.Tests
 {
     /// <summary>
-    /// The web-help share is the local folder /webhelpstorage.example/webhelp under MONO_IOMAP.
+    /// The program publishes to the share under the name webhelpstorage.example and archives
+    /// production under fileshare.example; both are the share stand-in.
     /// </summary>
     [Collection("ui")]
     public class PublishingTests
     {
         private const string Share = "/webhelpstorage.example/webhelp";
 
-        private static string MakeOutput(string name)
+        private static string MakeOutput(string name, bool subfolder = true)
         {
             string output = Path.Combine("/tmp/selvotix-tests/out", name);
+            if (Directory.Exists(output))
+                Directory.Delete(output, true);
             Directory.CreateDirectory(Path.Combine(output, "topics"));
             File.WriteAllText(Path.Combine(output, "index.html"), name);
-            File.WriteAllText(Path.Combine(output, "topics", "a.html"), name + " topic");
+            if (subfolder)
+                File.WriteAllText(Path.Combine(output, "topics", "a.html"), name + " topic");
+            else
+                Directory.Delete(Path.Combine(output, "topics"));
             return output;
         }
 
         [Fact]
-        public void PublishingTheQueueCopiesEachProfileAndRecordsIt()
+        public void PublishingTheQueueCopiesEachProfileArchivesProductionAndRecordsIt()
         {
             Ui.FreshStorage();
+            Ui.FreshStandIns();
             Directory.CreateDirectory(Share + "/dev/Guide/EN");
-            Directory.CreateDirectory(Share + "/stg/Admin");
             File.WriteAllText(Share + "/dev/Guide/EN/old.html", "stale");
+            Directory.CreateDirectory(Share + "/prod/Manual");
+            File.WriteAllText(Share + "/prod/Manual/old.html", "old manual");
 
             using (Form1 form = Ui.Start())
             {
                 Ui.Profile(form, "Guide", MakeOutput("Guide"), "Guide/EN", "DevelopmentToolStripMenuItem3_Click");
-                Ui.Profile(form, "Admin", MakeOutput("Admin"), "Admin", "StagingToolStripMenuItem3_Click");
+                Ui.Profile(form, "Manual", MakeOutput("Manual"), "Manual", "ProductionToolStripMenuItem3_Click");
+                Ui.Profile(form, "New", MakeOutput("New"), "New", "ProductionToolStripMenuItem3_Click");
+                Ui.Profile(form, "Admin", MakeOutput("Admin", subfolder: false), "Admin", "StagingToolStripMenuItem3_Click");
                 Ui.Get<CheckBox>(form, "cbShowProgressBars").Checked = true;
                 Ui.Click(form, "IconBtnPubAssist_Click");
                 Ui.Click(form, "BtnOpenQueue_Click");
-                Assert.Equal(2, Ui.Get<ListView>(form, "lvPublishingQueue").Items.Count);
+                Assert.Equal(4, Ui.Get<ListView>(form, "lvPublishingQueue").Items.Count);
 
                 Ui.Click(form, "BtnPublishQueue_Click");
                 BackgroundWorker worker = Ui.Get<BackgroundWorker>(form, "BgwPublishQueue");
@@ -52,15 +63,32 @@ namespace VelsaRix.Tests
 
                 Assert.Equal("Guide topic", File.ReadAllText(Share + "/dev/Guide/EN/topics/a.html"));
                 Assert.False(File.Exists(Share + "/dev/Guide/EN/old.html"));
+                Assert.Equal("Manual topic", File.ReadAllText(Share + "/prod/Manual/topics/a.html"));
+                Assert.False(File.Exists(Share + "/prod/Manual/old.html"));
+                Assert.Equal("New topic", File.ReadAllText(Share + "/prod/New/topics/a.html"));
                 Assert.Equal("Admin", File.ReadAllText(Share + "/stg/Admin/index.html"));
                 Assert.False(File.Exists(Globals.PublishingQueuePath));
+                Assert.Equal("Admin has been published to Staging", Ui.Get<NotifyIcon>(form, "NotifyIcon1").BalloonTipText);
+
+                string archive = Directory.GetFiles(Ui.Share + "/stg/~Archives/ProductionArchives").Single();
+                Assert.StartsWith("Manual_", Path.GetFileName(archive));
+                using (ZipFile zip = ZipFile.Read(archive))
+                {
+                    Assert.Equal(new[] { "old.html" }, zip.EntryFileNames);
+                }
 
                 var pubs = XDocument.Load(Globals.RecPub_XMLFile).Root.Elements("Pub").ToList();
-                Assert.Equal(new[] { "Guide", "Admin" }, pubs.Select(p => (string)p.Attribute("profile")));
-                Assert.Equal(new[] { "Development", "Staging" }, pubs.Select(p => (string)p.Attribute("server")));
+                Assert.Equal(new[] { "Guide", "Manual", "New", "Admin" }, pubs.Select(p => (string)p.Attribute("profile")));
+                Assert.Equal(new[] { "Development", "Production", "Production", "Staging" }, pubs.Select(p => (string)p.Attribute("server")));
                 Assert.All(pubs, p => Assert.NotNull(p.Attribute("total")));
-                Assert.Equal("2", Ui.Get<Label>(form, "LblTotalNumOfRecords").Text);
+                Assert.Equal("4", Ui.Get<Label>(form, "LblTotalNumOfRecords").Text);
                 Assert.Contains("Publishing complete", File.ReadAllText(Globals.PublishLogPath));
+
+                Ui.Click(form, "BtnRestoreProfileArchive_Click");
+                Ui.Get<ListView>(form, "lstArchives").Items[0].Selected = true;
+                Ui.Get<TextBox>(form, "TxtProfileServer").Text = "Manual";
+                Ui.Answer(DialogResult.OK, () => Ui.Click(form, "BtnRestoreArchive_Click"));
+                Assert.Equal("old manual", File.ReadAllText(Share + "/prod/Manual/old.html"));
             }
         }
     }

@@ -15,12 +15,18 @@ namespace VelsaRix.Tests
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>The web-help share as the stand-in makes it; other host names link to it.</summary>
+        public const string Share = "/fileshare.example/webhelp";
+
         /// <summary>
-        /// Sets up the share and USBWebserver stand-ins with the script that the README's start
-        /// runs, from this build folder, which is also the working folder where the sounds lie.
+        /// Empties the share, then sets up the share and USBWebserver stand-ins with the script that
+        /// the README's start runs, from this build folder (also the working folder, where the
+        /// sounds lie).
         /// </summary>
-        static Ui()
+        public static void FreshStandIns()
         {
+            if (Directory.Exists(Share))
+                Directory.Delete(Share, true);
             string output = AppDomain.CurrentDomain.BaseDirectory;
             using (Process setup = Process.Start("bash", Path.Combine(output, "../../../../../stubs/setup") + " " + output))
             {
