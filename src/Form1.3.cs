@@ -512,6 +512,7 @@ namespace VelsaRix
             // in Notepad, or one whose file is missing, the editor stays empty.
             CursorWait();
             rtbEditor.Clear();
+            Properties.Settings.Default.PathToEditorOpenedFile = string.Empty;
             switch (toolStripComboDocSelection.Text)
             {
                 case "DITA Files Changelog":

@@ -654,6 +654,7 @@ namespace VelsaRix
 			miscellaneousToolStripMenuItem1.Name = "miscellaneousToolStripMenuItem1";
 			miscellaneousToolStripMenuItem1.Size = new Size(371, 26);
 			miscellaneousToolStripMenuItem1.Text = "Miscellaneous";
+			suspendScreensaverToolStripMenuItem1.CheckOnClick = true;
 			suspendScreensaverToolStripMenuItem1.Name = "suspendScreensaverToolStripMenuItem1";
 			suspendScreensaverToolStripMenuItem1.Size = new Size(289, 24);
 			suspendScreensaverToolStripMenuItem1.Text = "Suspend Screensaver";

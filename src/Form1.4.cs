@@ -91,7 +91,7 @@ namespace VelsaRix
         //Find button - Search & Replace
         private void BtnFindinEditor_Click(object sender, EventArgs e)
         {
-            int indexOfSearchText = 0;
+            indexOfSearchText = 0;
 
             if (comboFind.Text.Length > 0)
             {
@@ -109,6 +109,10 @@ namespace VelsaRix
                 int selectLength = comboFind.Text.Length;
                 rtbEditor.Select(indexOfSearchText, selectLength);
                 start = indexOfSearchText + selectLength;  // update the start value after each find so the next find starts after the last found
+            }
+            else
+            {
+                start = 0; // after a miss the next find starts at the top again
             }
         }
 
@@ -714,7 +718,7 @@ namespace VelsaRix
 
         private void CloseVelsaRixToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BtnClose.PerformClick();
+            Close();
         }
 
         private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -840,6 +844,8 @@ namespace VelsaRix
                     {
                         // The backup replaces the live profiles file on disk.
                         System.IO.File.Copy(Globals.BackupProfilesPath, Globals.DefaultProfilesPath, true);
+                        lstProfiles.Items.Clear();
+                        LoadProfiles();
                     }
                     else if (dialogResult == DialogResult.No)
                     {

@@ -112,6 +112,8 @@ namespace VelsaRix
 
                     // Save the new connection to the DEFAULT idt_profiles.xml file. This happens after you modify it or add a new connection.
                     SaveXMLToDefaultPath();
+                    lstProfiles.Items.Clear();
+                    LoadProfiles();
 
                     System.Windows.Forms.MessageBox.Show(Properties.Resources.msg_ProfileImported, Properties.Resources.ttl_ProfileImport, MessageBoxButtons.OK);
                 }

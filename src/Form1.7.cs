@@ -99,7 +99,9 @@ namespace VelsaRix
 
             // The single-file publishing page fills the Pub Assist area when it is shown.
             pnlSingleFiles.Dock = DockStyle.Fill;
-            pnlSingleFiles.Controls.Add(new SingleFiles { Dock = DockStyle.Fill });
+            SingleFiles singleFiles = new SingleFiles { Dock = DockStyle.Fill };
+            singleFiles.iconBtnHelp_SingleFiles.Click += IconBtnHelp_SingleFiles_Click;
+            pnlSingleFiles.Controls.Add(singleFiles);
 
             IconBtnOverview_Click(this, EventArgs.Empty);
         }

@@ -17,10 +17,6 @@ namespace VelsaRix
         {
             try
             {
-                // update the selected profile
-                data.LastProfile = cboProfiles.SelectedIndex;
-                SaveSettings();
-
                 // SelectedIndices[0] throws when the selection is cleared, which happens while the
                 // list switches items; the catch below only logs that message, so it is harmless
                 // but the rest of this handler is skipped for that event.
@@ -28,6 +24,10 @@ namespace VelsaRix
                 // Keeps the combo box in step with the list view; PopulateProfileTextboxes reads
                 // the list selection, not the combo.
                 cboProfiles.SelectedIndex = selectedProfileIdx;
+
+                // update the selected profile
+                data.LastProfile = cboProfiles.SelectedIndex;
+                SaveSettings();
 
                 // clear textboxes
                 ClearProfileTextboxes();

@@ -132,6 +132,7 @@ namespace VelsaRix
             this.productionSTSToolStripMenuItem.Name = "productionSTSToolStripMenuItem";
             this.productionSTSToolStripMenuItem.Size = new Size(178, 24);
             this.productionSTSToolStripMenuItem.Text = "Production STS";
+            this.productionSTSToolStripMenuItem.Click += new EventHandler(this.STSLoginToolStripMenuItem_Click);
 
             // toolStripSeparator9
             this.toolStripSeparator9.Name = "toolStripSeparator9";

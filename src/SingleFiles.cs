@@ -166,9 +166,9 @@ namespace VelsaRix
             {
                 if (result == DialogResult.Yes)
                 {
-                    // With no current row, Remove throws, and the catch block reports the missing
+                    // With no current row this throws, and the catch block reports the missing
                     // selection.
-                    this.dgvProfiles.Rows.Remove(dgvProfiles.CurrentRow);
+                    ((DataRowView)dgvProfiles.CurrentRow.DataBoundItem).Row.Delete();
                     this.txtProfileSource.Text = "";
                     this.txtProfileTarget.Text = "";
 
@@ -222,9 +222,8 @@ namespace VelsaRix
                     // already copied are not removed from the queue.
                     File.Copy(lvSingleQueue.Items[i].SubItems[0].Text, serverPath, true);
 
-                    // Update the log text box through Invoke when called from another thread.
-                    if (this.InvokeRequired)
-                        this.Invoke(new MethodInvoker(delegate
+                    // Update the log text box through Invoke, which also serves a call from another thread.
+                    this.Invoke(new MethodInvoker(delegate
                         {
                             txtLog.AppendText("File published: " + serverPath + "\n");
                         }));
@@ -532,6 +531,7 @@ namespace VelsaRix
         private void RemoveAllQueueItems()
         {
             lvSingleQueue.Items.Clear();
+            AddToQueue(); // this should save all items to XML
         }
 
         private void RemoveProfileToolStripMenuItem_Click(object sender, EventArgs e)

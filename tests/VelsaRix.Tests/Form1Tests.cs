@@ -50,6 +50,42 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void LastSelectedProfileIsReopenedAtTheNextStart()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Get<CheckBox>(form, "cbReopenLastProfileOnStartup").Checked = true;
+                foreach (string name in new[] { "Admin", "Guide", "Manual" })
+                {
+                    Ui.Profile(form, name, @"C:\DITA\out\" + name, name, "BtnAddProfile_Click");
+                }
+                Ui.Get<ListView>(form, "lstProfiles").Items[1].Selected = true;
+            }
+            using (Form1 form = Ui.Start())
+            {
+                Assert.Equal("Guide", Ui.Get<TextBox>(form, "TxtProfileName").Text);
+            }
+        }
+
+        [Fact]
+        public void RestoredProfilesBackupIsShownInTheListAndCombo()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Profile(form, "Guide", @"C:\DITA\out\Guide", "Guide", "BtnAddProfile_Click");
+                Ui.Answer(DialogResult.OK, () => Ui.Click(form, "BackupToolStripMenuItem_Click"));
+                Ui.Profile(form, "Admin", @"C:\DITA\out\Admin", "Admin", "BtnAddProfile_Click");
+
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "RestoreToolStripMenuItem_Click"));
+
+                Assert.Equal(new[] { "Guide" }, Ui.Get<ListView>(form, "lstProfiles").Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "Guide" }, Ui.Get<ComboBox>(form, "cboProfiles").Items.Cast<string>());
+            }
+        }
+
+        [Fact]
         public void PublishToStagingQueuesTheSelectedProfile()
         {
             Ui.FreshStorage();

@@ -136,6 +136,46 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void EditorSavesTheChosenDocumentAfterOpenAndFindsAfterAMiss()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                // What Open leaves behind.
+                Properties.Settings.Default.PathToEditorOpenedFile = "/tmp/selvotix-tests/opened.txt";
+                File.WriteAllText(Properties.Settings.Default.PathToEditorOpenedFile, "opened");
+                Ui.Click(form, "IconBtnEditor_Click");
+                ToolStripComboBox documents = Ui.Get<ToolStripComboBox>(form, "toolStripComboDocSelection");
+                documents.SelectedIndex = documents.FindStringExact("Publishing Log");
+                RichTextBox editor = Ui.Get<RichTextBox>(form, "rtbEditor");
+                editor.Text = "alpha beta gamma";
+                Ui.Click(form, "ToolStripEditor_btnSave_Click");
+                Assert.Equal("alpha beta gamma", File.ReadAllText(Globals.PublishLogPath));
+                Assert.Equal("opened", File.ReadAllText("/tmp/selvotix-tests/opened.txt"));
+
+                ComboBox find = Ui.Get<ComboBox>(form, "comboFind");
+                foreach (string text in new[] { "beta", "zzz", "alpha" })
+                {
+                    find.Text = text;
+                    Ui.Click(form, "BtnFindinEditor_Click");
+                }
+                Assert.Equal(0, editor.SelectionStart);
+                Assert.Equal("alpha", editor.SelectedText);
+            }
+        }
+
+        [Fact]
+        public void SuspendScreensaverMenuItemSuspendsIt()
+        {
+            Ui.FreshStorage();
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Get<ToolStripMenuItem>(form, "suspendScreensaverToolStripMenuItem1").PerformClick();
+                Assert.Equal(Properties.Resources.msg_ScreenSaverSuspended, Ui.Get<NotifyIcon>(form, "NotifyIcon1").BalloonTipText);
+            }
+        }
+
+        [Fact]
         public void OxygenOptionsAreBackedUpAndRestored()
         {
             Ui.FreshStorage();

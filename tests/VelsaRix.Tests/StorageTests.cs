@@ -1,6 +1,8 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace VelsaRix.Tests
@@ -48,6 +50,26 @@ namespace VelsaRix.Tests
                 DataGridView grid = Ui.Get<DataGridView>(single, "dgvProfiles");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(@"\dev\Guide\", grid.Rows[0].Cells["Target"].Value);
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedSingleFileProfile()
+        {
+            Ui.FreshStorage();
+            File.WriteAllText(Globals.DefaultSingleProfilesPath, "<Profiles>" + string.Concat(new[] { "a", "b", "c" }.Select(s => "<Profile><Source>" + s + "</Source><Target>" + s + "</Target></Profile>")) + "</Profiles>");
+
+            using (Form host = new Form())
+            using (SingleFiles single = new SingleFiles())
+            {
+                host.Controls.Add(single);
+                Ui.Answer(DialogResult.OK, host.Show);
+                DataGridView grid = Ui.Get<DataGridView>(single, "dgvProfiles");
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(single, "BtnProfile_Delete_Click"));
+
+                Assert.Equal(new[] { "a", "c" }, XDocument.Load(Globals.DefaultSingleProfilesPath).Descendants("Source").Select(s => s.Value));
             }
         }
 
