@@ -307,6 +307,7 @@ namespace VelsaRix
         {
             suspendScreensaverOnStartupToolStripMenuItem1.Checked = CbSuspendScreensaver.Checked;
             data.SuspendScreensaverOnStartup = CbSuspendScreensaver.Checked;
+            Properties.Settings.Default.SuspendScreensaverOnStartup = CbSuspendScreensaver.Checked;
             SaveSettings();
         }
 
@@ -840,7 +841,9 @@ namespace VelsaRix
             const string serverVersionPath = @"\\webhelpstore.example\webhelp\dev\SelvoTix\DITA_InstallationFiles\version.txt";
             try
             {
-                string local = File.Exists(localVersionPath) ? File.ReadAllText(localVersionPath).Trim() : string.Empty;
+                // The full path is the same on Windows; under Mono it finds the file where File.Copy put it.
+                string local = File.Exists(Path.GetFullPath(localVersionPath)) ? File.ReadAllText(localVersionPath).Trim() : string.Empty;
+                dITAFilesVersionToolStripMenuItem1.Text = "DITA Files version: " + local;
                 string server = File.Exists(serverVersionPath) ? File.ReadAllText(serverVersionPath).Trim() : local;
                 bool updateAvailable = server != local;
                 checkForFilesUpdateToolStripMenuItem.BackColor = updateAvailable ? Color.Yellow : Color.Empty;

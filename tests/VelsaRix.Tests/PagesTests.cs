@@ -79,6 +79,7 @@ namespace VelsaRix.Tests
                 doNotCheckVpn.Checked = true;
                 doNotCheckVpn.Checked = false;
                 Ui.Get<CheckBox>(form, "cbUseVariables").Checked = true;
+                Ui.Get<CheckBox>(form, "CbSuspendScreensaver").Checked = true;
                 ComboBox audience = Ui.Get<ComboBox>(form, "cboAudience");
                 audience.Text = "admin";
                 Ui.Call(form, "CboAudience_KeyDown", audience, new KeyEventArgs(Keys.Enter));
@@ -91,6 +92,7 @@ namespace VelsaRix.Tests
             {
                 Assert.False(Ui.Get<CheckBox>(form, "CbSettings_CheckVPNStatus").Checked);
                 Assert.True(XmlManager.XmlDataReader(Globals.XmlSettingsFile).CheckVPNStatusOnStartup);
+                Assert.Equal(Properties.Resources.msg_ScreenSaverSuspended, Ui.Get<NotifyIcon>(form, "NotifyIcon1").BalloonTipText);
                 Ui.Click(form, "IconBtnPubAssist_Click");
                 Assert.Contains("admin", Ui.Get<ComboBox>(form, "cboAudience").Items.Cast<string>());
             }
@@ -172,6 +174,22 @@ namespace VelsaRix.Tests
             {
                 Ui.Get<ToolStripMenuItem>(form, "suspendScreensaverToolStripMenuItem1").PerformClick();
                 Assert.Equal(Properties.Resources.msg_ScreenSaverSuspended, Ui.Get<NotifyIcon>(form, "NotifyIcon1").BalloonTipText);
+            }
+        }
+
+        [Fact]
+        public void InstallerOfTheSameVersionShowsNoUpdate()
+        {
+            Ui.FreshStorage();
+            Ui.FreshStandIns();
+            string installer = Ui.Share + "/prod/SelvoTix/VelsaRix/VelsaRix/2021/VelsaRix2021_Setup.exe";
+            Directory.CreateDirectory(Path.GetDirectoryName(installer));
+            File.Copy(typeof(Form1).Assembly.Location, installer);
+            using (Form1 form = Ui.Start())
+            {
+                Assert.Equal("1.0.0.0", Ui.Get<Label>(form, "LblAvailableVersion").Text);
+                Assert.Equal("1.0.0.0", Ui.Get<Label>(form, "LblAppVersion").Text);
+                Assert.False(Ui.Get<Panel>(form, "PnlUpdateAvailable").Visible);
             }
         }
 
