@@ -177,10 +177,10 @@ namespace VelsaRix
             int ReopenProfile = data.LastProfile;
 
 
-            if (boolReopenProfile == true)
+            // SelectedIndex must be -1 or a valid index, so a stored value past the end of the
+            // list (e.g. after its profile was deleted) reopens nothing.
+            if (boolReopenProfile == true && ReopenProfile < cboProfiles.Items.Count)
             {
-                // SelectedIndex must be -1 or a valid index; a stored value past the end of the
-                // list throws here.
                 cboProfiles.SelectedIndex = ReopenProfile;
                 CheckForSourceFiles();
             }

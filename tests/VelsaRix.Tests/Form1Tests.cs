@@ -65,6 +65,14 @@ namespace VelsaRix.Tests
             using (Form1 form = Ui.Start())
             {
                 Assert.Equal("Guide", Ui.Get<TextBox>(form, "TxtProfileName").Text);
+                Ui.Get<ListView>(form, "lstProfiles").Items[2].Selected = true;
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "BtnDeleteProfile_Click"));
+            }
+            // The stored index now lies past the end of the list: the start reopens nothing.
+            using (Form1 form = Ui.Start())
+            {
+                Assert.Equal(2, XmlManager.XmlDataReader(Globals.XmlSettingsFile).LastProfile);
+                Assert.Equal(string.Empty, Ui.Get<TextBox>(form, "TxtProfileName").Text);
             }
         }
 

@@ -87,11 +87,19 @@ namespace VelsaRix.Tests
             Click(form, handler);
         }
 
-        /// <summary>Starts the main window as Program does, answering any message box with OK.</summary>
+        /// <summary>
+        /// Starts the main window as Program does, answering any message box with OK. An exception
+        /// that escapes the start, which ends the program under Mono, fails it.
+        /// </summary>
         public static Form1 Start()
         {
             Form1 form = new Form1();
+            List<Exception> thrown = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler record = (s, e) => thrown.Add(e.Exception);
+            Application.ThreadException += record;
             Assert.Empty(Answer(DialogResult.OK, form.Show));
+            Application.ThreadException -= record;
+            Assert.Empty(thrown);
             return form;
         }
 
