@@ -518,7 +518,7 @@ namespace VelsaRix
             IconBtnDeleteRecentPublicationItem.IconFont = IconFont.Auto;
             IconBtnDeleteRecentPublicationItem.IconSize = 30;
             IconBtnDeleteRecentPublicationItem.ImageAlign = ContentAlignment.TopCenter;
-            IconBtnDeleteRecentPublicationItem.Location = new Point(1041, 4);
+            IconBtnDeleteRecentPublicationItem.Location = new Point(778, 4);
             IconBtnDeleteRecentPublicationItem.Name = "IconBtnDeleteRecentPublicationItem";
             IconBtnDeleteRecentPublicationItem.Size = new Size(34, 34);
             IconBtnDeleteRecentPublicationItem.TabIndex = 7;
@@ -551,7 +551,7 @@ namespace VelsaRix
             IconBtnSaveToCSV.IconColor = Color.White;
             IconBtnSaveToCSV.IconFont = IconFont.Auto;
             IconBtnSaveToCSV.IconSize = 30;
-            IconBtnSaveToCSV.Location = new Point(1086, 4);
+            IconBtnSaveToCSV.Location = new Point(823, 4);
             IconBtnSaveToCSV.Name = "IconBtnSaveToCSV";
             IconBtnSaveToCSV.Size = new Size(34, 34);
             IconBtnSaveToCSV.TabIndex = 6;
