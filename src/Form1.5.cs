@@ -405,7 +405,7 @@ namespace VelsaRix
                     {
                         // Existing files in the web server folder are replaced without prompting,
                         // so local changes there are lost.
-                        entry.Extract(@"C:\DITA\USBWebserver", Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+                        entry.Extract(Path.GetFullPath(@"C:\DITA\USBWebserver"), Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                         RightNow = DateTime.Now.ToString();
 
                         System.Console.WriteLine(RightNow + ": Extracted " + entry + ".");

@@ -62,7 +62,7 @@ namespace VelsaRix
             // that the package does not contain are left in place.
             using (ZipFile zip = ZipFile.Read(sourceDIta))
             {
-                zip.ExtractAll(targetFileLocation, ExtractExistingFileAction.OverwriteSilently);
+                zip.ExtractAll(Path.GetFullPath(targetFileLocation), ExtractExistingFileAction.OverwriteSilently);
             }
 
             // The delete comes after the using block because the open ZipFile keeps the archive

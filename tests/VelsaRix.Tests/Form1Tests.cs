@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Ionic.Zip;
 using Xunit;
 
 namespace VelsaRix.Tests
@@ -144,6 +145,28 @@ namespace VelsaRix.Tests
                 Ui.Click(form, "StopToolStripMenuItem_Click");
                 Assert.False(Properties.Settings.Default.USBWebserverIsRunning);
                 Assert.Empty(Process.GetProcessesByName("USBWebserver"));
+            }
+        }
+
+        [Fact]
+        public void UsbWebserverIsInstalledIntoTheDitaFolder()
+        {
+            Ui.FreshStorage();
+            Ui.FreshStandIns();
+            string target = Path.GetFullPath(@"C:\DITA\USBWebserver");
+            if (Directory.Exists(target))
+                Directory.Delete(target, true);
+            Directory.CreateDirectory(Ui.Share + "/dev/SelvoTix");
+            using (ZipFile zip = new ZipFile())
+            {
+                zip.AddEntry("root/index.html", "usbwebserver root");
+                zip.Save(Ui.Share + "/dev/SelvoTix/USBWebserver v8.6.zip");
+            }
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "InstallUSBWebserverToolStripMenuItem_Click"));
+
+                Assert.Equal("usbwebserver root", File.ReadAllText(@"C:\DITA\USBWebserver\root\index.html"));
             }
         }
     }

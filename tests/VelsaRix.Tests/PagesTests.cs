@@ -194,6 +194,33 @@ namespace VelsaRix.Tests
         }
 
         [Fact]
+        public void NewerDitaFilesAreExtractedIntoTheDitaFolder()
+        {
+            Ui.FreshStorage();
+            Ui.FreshStandIns();
+            string dita = Path.GetFullPath(@"C:\DITA");
+            if (Directory.Exists(dita))
+                Directory.Delete(dita, true);
+            string package = Ui.Share + "/dev/SelvoTix/DITA_InstallationFiles/";
+            Directory.CreateDirectory(package);
+            using (ZipFile zip = new ZipFile())
+            {
+                zip.AddEntry("server/resources/readme.txt", "dita files 4.3");
+                zip.Save(package + "DITA.zip");
+            }
+            File.WriteAllText(package + "version.txt", "4.3");
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "CheckForFilesUpdateToolStripMenuItem_Click"));
+                Assert.Equal("dita files 4.3", File.ReadAllText(@"C:\DITA\server\resources\readme.txt"));
+            }
+            using (Form1 form = Ui.Start())
+            {
+                Assert.Equal("DITA Files version: 4.3", Ui.Get<ToolStripMenuItem>(form, "dITAFilesVersionToolStripMenuItem1").Text);
+            }
+        }
+
+        [Fact]
         public void OxygenOptionsAreBackedUpAndRestored()
         {
             Ui.FreshStorage();
