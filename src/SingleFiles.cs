@@ -209,6 +209,7 @@ namespace VelsaRix
             if (result == DialogResult.Yes)
             {
                 string serverPath = string.Empty;
+                pnlPublishingLog.Visible = true;
 
                 for (int i = 0; i < lvSingleQueue.Items.Count; i++)
                 {

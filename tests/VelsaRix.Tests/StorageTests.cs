@@ -73,6 +73,30 @@ namespace VelsaRix.Tests
             }
         }
 
+        [Fact]
+        public void PublishingTheSingleQueueCopiesEachFileAndShowsTheLog()
+        {
+            Ui.FreshStorage();
+            Ui.FreshStandIns();
+            string source = Path.GetFullPath(@"C:\DITA\server\Guide\a.html");
+            Directory.CreateDirectory(Path.GetDirectoryName(source));
+            File.WriteAllText(source, "guide page");
+            Directory.CreateDirectory(Ui.Share + "/dev/Guide");
+            File.WriteAllText(Globals.PublishingSingleQueuePath, @"<Profiles><Profile Source=""C:\DITA\server\Guide\a.html"" Target=""\dev\"" /></Profiles>");
+
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Click(form, "IconBtnPubAssist_Click");
+                Ui.Click(form, "IconBtnPublishSingleFile_Click");
+                SingleFiles single = (SingleFiles)Ui.Get<Panel>(form, "pnlSingleFiles").Controls[0];
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(single, "BtnPublishSingleQueue_Click"));
+
+                Assert.Equal("guide page", File.ReadAllText(Ui.Share + "/dev/Guide/a.html"));
+                Assert.True(Ui.Get<Panel>(single, "pnlPublishingLog").Visible);
+                Assert.Contains(@"File published: \\webhelpstorage.example\webhelp\dev\Guide\a.html", single.txtLog.Text);
+            }
+        }
+
         private static void StringAssert(string text, string part)
         {
             Assert.Contains(part, text);
