@@ -75,14 +75,13 @@ namespace VelsaRix
                 CheckForUsbWebServer();
                 Globals.ButtonSelected = "PubAssist";
                 SetSelectedButtonBackColor();
-                if (cbReopenLastProfileOnStartup.Checked == true)
+                if (cbReopenLastProfileOnStartup.Checked == true && lstProfiles.Items.Count > 0)
                 {
                     try
                     {
                         int lastProfile = data.LastProfile;
                         // A stored index outside the profile list throws, and the catch selects
-                        // the first profile instead. If the list is empty, the catch also throws,
-                        // and the outer handler shows the message while drawing stays suspended.
+                        // the first profile instead. An empty list selects nothing.
                         lstProfiles.Items[lastProfile].Selected = true;
                         lstProfiles.Items[lastProfile].Focused = true;
                         lstProfiles.Items[lastProfile].EnsureVisible();

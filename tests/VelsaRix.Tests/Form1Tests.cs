@@ -57,6 +57,9 @@ namespace VelsaRix.Tests
             using (Form1 form = Ui.Start())
             {
                 Ui.Get<CheckBox>(form, "cbReopenLastProfileOnStartup").Checked = true;
+                // With no profile to reopen, PubAssist still opens, so that the first can be added.
+                Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "IconBtnPubAssist_Click")));
+                Assert.True(Ui.Get<Panel>(form, "pnlPubAssist").Visible);
                 foreach (string name in new[] { "Admin", "Guide", "Manual" })
                 {
                     Ui.Profile(form, name, @"C:\DITA\out\" + name, name, "BtnAddProfile_Click");
