@@ -402,12 +402,15 @@ namespace VelsaRix
         {
             try
             {
-                pbTotal.Maximum = Globals.TotalPublishingCount;
-
-                if (cbShowProgressBars.Checked) //Check if user wants progress bars displayed.
+                txtLog.Invoke(new MethodInvoker(delegate
                 {
-                    pnlProgressBar.Visible = true;
-                }
+                    pbTotal.Maximum = Globals.TotalPublishingCount;
+
+                    if (cbShowProgressBars.Checked) //Check if user wants progress bars displayed.
+                    {
+                        pnlProgressBar.Visible = true;
+                    }
+                }));
 
                 foreach (ListViewItem item in lvPublishingQueue.Items.Cast<ListViewItem>().ToList()) //Repeat the following tasks for each item in the publishing queue
                 {
@@ -613,14 +616,20 @@ namespace VelsaRix
                     AddRecPubVariablesToRecPubXML();
                     SaveLogToLocal();
 
-                    item.Remove();
+                    txtLog.Invoke(new MethodInvoker(delegate
+                    {
+                        item.Remove();
+                    }));
 
                     PlaySound(@"C:\Windows\Media\Windows Notify System Generic.wav"); //Notify completion by playing an audio beep
                     string tip = "Publishing complete";
                     string message = Globals.RecPub_ProfileName + " has been published to " + Globals.RecPub_ServerPublishedTo;
                     int timeout = 5000;
 
-                    ShowBalloonNotification(tip, message, timeout);
+                    txtLog.Invoke(new MethodInvoker(delegate
+                    {
+                        ShowBalloonNotification(tip, message, timeout);
+                    }));
 
                     if (Properties.Settings.Default.ShowInBrowser == true)
                     {
@@ -664,7 +673,10 @@ namespace VelsaRix
 
                 // The queue is cleared only after every item has published. Any exception jumps to
                 // the catch below and stops the remaining items.
-                BtnClearQueue.PerformClick();
+                txtLog.Invoke(new MethodInvoker(delegate
+                {
+                    BtnClearQueue.PerformClick();
+                }));
 
             }
             catch (Exception ex)
