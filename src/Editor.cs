@@ -16,9 +16,9 @@ namespace VelsaRix
         #region methods
         private static void QuickReplace(RichTextBox rtb, string word, string word2)
         {
-            // String.Replace changes every ordinal, case-sensitive match. An empty find text makes
-            // it throw ArgumentException. The whole Text is reassigned, so the RichTextBox content
-            // is rebuilt rather than edited in place.
+            // String.Replace changes every ordinal, case-sensitive match; it takes no empty find
+            // text, so the caller passes none. The whole Text is reassigned, so the RichTextBox
+            // content is rebuilt rather than edited in place.
             rtb.Text = rtb.Text.Replace(word, word2);
         }
         #endregion
@@ -44,7 +44,10 @@ namespace VelsaRix
         {
             string replaceThis = comboFind.Text;
             string withThis = comboReplace.Text;
-            QuickReplace(rtbEditor, replaceThis, withThis);
+            if (replaceThis.Length > 0)
+            {
+                QuickReplace(rtbEditor, replaceThis, withThis);
+            }
         }
         private void Editor_Load(object sender, EventArgs e)
         {
@@ -92,6 +95,11 @@ namespace VelsaRix
                 // The label mirrors the saved Notepad option. Without a settings file it keeps its
                 // designer visibility.
                 ToolStrip_EditorLblOpenInNotepad.Visible = data.OpenInNotepad;
+                // A saved size of 8 or more replaces the 12-point default set before loading.
+                if (data.EditorFontSize >= 8)
+                {
+                    rtbEditor.Font = new System.Drawing.Font("Segoe UI", data.EditorFontSize);
+                }
             }
         }
         private void RtbEditor_KeyDown(object sender, KeyEventArgs e)
@@ -199,145 +207,153 @@ namespace VelsaRix
             // Case labels must equal the item text exactly. Text that matches no label only clears
             // the editor. Globals.CurrentEditorDocPath changes only when a file is shown in place,
             // and Notepad opens leave it as it was.
-            switch (selection)
+            try
             {
-                case "DITA Files Changelog":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\DitaFilesChangelog.txt");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\DitaFilesChangelog.txt");
-                        Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\DitaFilesChangelog.txt";
-                    }
-                    break;
-                case "DITA Files Release Notes":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\ReleaseNotes.html");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\ReleaseNotes.html");
-                        Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\ReleaseNotes.html";
-                    }
-                    break;
-                case "SelvoTix Tools Release Notes":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\VelsaRix\\ReleaseNotes.html");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\VelsaRix\\ReleaseNotes.html");
-                        Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\VelsaRix\\ReleaseNotes.html";
-                    }
-                    break;
-                case "Aud Variables":
-                    // Variable files are checked before reading, and a missing one shows a message
-                    // instead.
-                    if (File.Exists(Globals.Path_var_audience))
-                    {
+                switch (selection)
+                {
+                    case "DITA Files Changelog":
                         if (OpenInNotepad == true)
                         {
-                            Process.Start("notepad.exe", Globals.Path_var_audience);
+                            Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\DitaFilesChangelog.txt");
                         }
                         else
                         {
-                            rtbEditor.Text = File.ReadAllText(Globals.Path_var_audience);
-                            Globals.CurrentEditorDocPath = Globals.Path_var_audience;
+                            rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\DitaFilesChangelog.txt");
+                            Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\DitaFilesChangelog.txt";
                         }
-                    }
-                    else
-                    {
-                        string msg = Properties.Resources.msg_AudienceVariableFileMissing;
-                        string ttlmsg = Properties.Resources.ttl_FileNotFound;
-                        System.Windows.Forms.MessageBox.Show(msg, ttlmsg, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-                    }
-                    break;
-                case "Corporate Publishing Log":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\dev\\SelvoTix\\PAFTP_CorporatePublishingLog.txt");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\dev\\SelvoTix\\PAFTP_CorporatePublishingLog.txt");
-                        Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\dev\\SelvoTix\\PAFTP_CorporatePublishingLog.txt";
-                    }
-                    break;
-                case "SelvoTix Tools Settings":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", Globals.Path_IDTSettings);
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText(Globals.Path_IDTSettings);
-                        Globals.CurrentEditorDocPath = Globals.Path_IDTSettings;
-                    }
-                    break;
-                case "Publishing Log":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", Globals.PublishLogPath);
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText(Globals.PublishLogPath);
-                        Globals.CurrentEditorDocPath = Globals.PublishLogPath;
-                    }
-                    break;
-                case "Prod Variables":
-                    if (File.Exists(Globals.Path_var_product))
-                    {
+                        break;
+                    case "DITA Files Release Notes":
                         if (OpenInNotepad == true)
                         {
-                            Process.Start("notepad.exe", Globals.Path_var_product);
+                            Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\ReleaseNotes.html");
                         }
                         else
                         {
-                            rtbEditor.Text = File.ReadAllText(Globals.Path_var_product);
-                            Globals.CurrentEditorDocPath = Globals.Path_var_product;
+                            rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\ReleaseNotes.html");
+                            Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\DitaFiles\\ReleaseNotes.html";
                         }
-                    }
-                    else
-                    {
-                        MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    }
-                    break;
-                case "Rev Variables":
-                    if (File.Exists(Globals.Path_var_revision))
-                    {
+                        break;
+                    case "SelvoTix Tools Release Notes":
                         if (OpenInNotepad == true)
                         {
-                            Process.Start("notepad.exe", Globals.Path_var_revision);
+                            Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\VelsaRix\\ReleaseNotes.html");
                         }
                         else
                         {
-                            rtbEditor.Text = File.ReadAllText(Globals.Path_var_revision);
-                            Globals.CurrentEditorDocPath = Globals.Path_var_revision;
+                            rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\VelsaRix\\ReleaseNotes.html");
+                            Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\prod\\SelvoTix\\VelsaRix\\ReleaseNotes.html";
                         }
-                    }
-                    else
-                    {
-                        MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    }
-                    break;
-                case "IDT TODO":
-                    if (OpenInNotepad == true)
-                    {
-                        Process.Start("notepad.exe", "C:\\Users\\jane.doe\\Example Corp\\Technical Writing Team Site - IDT2021\\WindowsFormsApp1\\TODO.txt");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = File.ReadAllText("C:\\Users\\jane.doe\\Example Corp\\Technical Writing Team Site - IDT2021\\WindowsFormsApp1\\TODO.txt");
-                        Globals.CurrentEditorDocPath = "C:\\Users\\jane.doe\\Example Corp\\Technical Writing Team Site - IDT2021\\WindowsFormsApp1\\TODO.txt";
-                    }
-                    break;
-                default:
-                    break;
+                        break;
+                    case "Aud Variables":
+                        // Variable files are checked before reading, and a missing one shows a message
+                        // instead.
+                        if (File.Exists(Globals.Path_var_audience))
+                        {
+                            if (OpenInNotepad == true)
+                            {
+                                Process.Start("notepad.exe", Globals.Path_var_audience);
+                            }
+                            else
+                            {
+                                rtbEditor.Text = File.ReadAllText(Globals.Path_var_audience);
+                                Globals.CurrentEditorDocPath = Globals.Path_var_audience;
+                            }
+                        }
+                        else
+                        {
+                            string msg = Properties.Resources.msg_AudienceVariableFileMissing;
+                            string ttlmsg = Properties.Resources.ttl_FileNotFound;
+                            System.Windows.Forms.MessageBox.Show(msg, ttlmsg, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                        }
+                        break;
+                    case "Corporate Publishing Log":
+                        if (OpenInNotepad == true)
+                        {
+                            Process.Start("notepad.exe", "\\\\fileshare.example\\webhelp\\dev\\SelvoTix\\PAFTP_CorporatePublishingLog.txt");
+                        }
+                        else
+                        {
+                            rtbEditor.Text = File.ReadAllText("\\\\fileshare.example\\webhelp\\dev\\SelvoTix\\PAFTP_CorporatePublishingLog.txt");
+                            Globals.CurrentEditorDocPath = "\\\\fileshare.example\\webhelp\\dev\\SelvoTix\\PAFTP_CorporatePublishingLog.txt";
+                        }
+                        break;
+                    case "SelvoTix Tools Settings":
+                        if (OpenInNotepad == true)
+                        {
+                            Process.Start("notepad.exe", Globals.Path_IDTSettings);
+                        }
+                        else
+                        {
+                            rtbEditor.Text = File.ReadAllText(Globals.Path_IDTSettings);
+                            Globals.CurrentEditorDocPath = Globals.Path_IDTSettings;
+                        }
+                        break;
+                    case "Publishing Log":
+                        if (OpenInNotepad == true)
+                        {
+                            Process.Start("notepad.exe", Globals.PublishLogPath);
+                        }
+                        else
+                        {
+                            rtbEditor.Text = File.ReadAllText(Globals.PublishLogPath);
+                            Globals.CurrentEditorDocPath = Globals.PublishLogPath;
+                        }
+                        break;
+                    case "Prod Variables":
+                        if (File.Exists(Globals.Path_var_product))
+                        {
+                            if (OpenInNotepad == true)
+                            {
+                                Process.Start("notepad.exe", Globals.Path_var_product);
+                            }
+                            else
+                            {
+                                rtbEditor.Text = File.ReadAllText(Globals.Path_var_product);
+                                Globals.CurrentEditorDocPath = Globals.Path_var_product;
+                            }
+                        }
+                        else
+                        {
+                            MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        }
+                        break;
+                    case "Rev Variables":
+                        if (File.Exists(Globals.Path_var_revision))
+                        {
+                            if (OpenInNotepad == true)
+                            {
+                                Process.Start("notepad.exe", Globals.Path_var_revision);
+                            }
+                            else
+                            {
+                                rtbEditor.Text = File.ReadAllText(Globals.Path_var_revision);
+                                Globals.CurrentEditorDocPath = Globals.Path_var_revision;
+                            }
+                        }
+                        else
+                        {
+                            MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        }
+                        break;
+                    case "IDT TODO":
+                        if (OpenInNotepad == true)
+                        {
+                            Process.Start("notepad.exe", "C:\\Users\\jane.doe\\Example Corp\\Technical Writing Team Site - IDT2021\\WindowsFormsApp1\\TODO.txt");
+                        }
+                        else
+                        {
+                            rtbEditor.Text = File.ReadAllText("C:\\Users\\jane.doe\\Example Corp\\Technical Writing Team Site - IDT2021\\WindowsFormsApp1\\TODO.txt");
+                            Globals.CurrentEditorDocPath = "C:\\Users\\jane.doe\\Example Corp\\Technical Writing Team Site - IDT2021\\WindowsFormsApp1\\TODO.txt";
+                        }
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (IOException ex)
+            {
+                // A missing or unreachable file leaves the editor empty and says why.
+                MessageBox.Show(ex.Message, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             rtbEditor.Focus();
             Cursor = Cursors.Default;
@@ -353,6 +369,11 @@ namespace VelsaRix
             // The cast truncates the current size. For example, 10.5 pt becomes 10, so decrease
             // gives 9 and increase gives 11.
             int z = (int)rtbEditor.Font.Size;
+            // A font size must be greater than zero, so at size 1 nothing changes.
+            if (z - 1 < 1)
+            {
+                return;
+            }
             rtbEditor.Font = new System.Drawing.Font("Segoe UI", z - 1);
             data.EditorFontSize = z - 1;
             // This writes the whole data object, so every other setting it holds is saved too.

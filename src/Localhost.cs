@@ -103,7 +103,7 @@ namespace VelsaRix
             , System.Windows.Forms.MessageBoxIcon.Exclamation);
             if (result == DialogResult.Yes)
             {
-                _ = Cursors.WaitCursor;
+                Cursor.Current = Cursors.WaitCursor;
 
                 targetDir = @"C:\DITA\server\resources\webhelp-includes";
                 sourceDir = @"\\webhelpstore.example\webhelp\dev\resources\webhelp-includes";
@@ -122,13 +122,13 @@ namespace VelsaRix
                     // The target path swaps the source root for the target root. For example,
                     // ...\webhelp-includes\css\a.css becomes
                     // C:\DITA\server\resources\webhelp-includes\css\a.css.
-                    FileInfo targetFile = new FileInfo(originalFileLocation.Replace(sourceDir, targetDir));
+                    FileInfo targetFile = new FileInfo(Path.GetFullPath(originalFileLocation.Replace(sourceDir, targetDir)));
 
                     if (targetFile.Exists)
                     {
-                        // An existing file is replaced only when the source is larger. An edited
-                        // file of equal or smaller size is not copied.
-                        if (originalFile.Length > targetFile.Length)
+                        // An existing file is replaced when the source is larger or was written
+                        // after the local copy, so an edit of any size is copied.
+                        if (originalFile.Length > targetFile.Length || originalFile.LastWriteTimeUtc > targetFile.LastWriteTimeUtc)
                         {
                             originalFile.CopyTo(targetFile.FullName, true);
                             msg_Complete = msg_Complete + " - " + targetFile.FullName + Environment.NewLine;
@@ -150,7 +150,7 @@ namespace VelsaRix
 
                 });
 
-                _ = Cursors.Default;
+                Cursor.Current = Cursors.Default;
 
 
 

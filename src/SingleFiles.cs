@@ -134,9 +134,14 @@ namespace VelsaRix
                 return;
             }
 
-            // This assumes LoadProfiles has already bound a DataTable. When no profiles file
-            // existed at load time, DataSource is null and this cast yields null.
+            // LoadProfiles binds a DataTable when there is a profiles file with rows; without one
+            // the grid is bound to an empty Source/Target table here.
             DataTable dt = (DataTable)dgvProfiles.DataSource;
+            if (dt == null)
+            {
+                dt = new DataTable("Profile") { Columns = { "Source", "Target" } };
+                dgvProfiles.DataSource = dt;
+            }
 
             DataRow dr = dt.NewRow();
             dr["Source"] = txtProfileSource.Text;
@@ -192,8 +197,12 @@ namespace VelsaRix
 
         private void BtnProfile_Update_Click(object sender, EventArgs e)
         {
-            // This throws when no row is selected. MultiSelect is off, so at most one row can be
-            // selected.
+            // MultiSelect is off, so at most one row can be selected.
+            if (dgvProfiles.SelectedRows.Count == 0)
+            {
+                MessageBox.Show("You must first select a profile.", "Update Single File Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             int i = dgvProfiles.SelectedRows[0].Index;
             dgvProfiles.Rows[i].Cells["Source"].Value = txtProfileSource.Text;
             dgvProfiles.Rows[i].Cells["Target"].Value = txtProfileTarget.Text;
@@ -428,7 +437,7 @@ namespace VelsaRix
             {
                 return;
             }
-            toPopulate.AddRange(from DataRow row in dt.Rows select dgvProfiles.Rows[0].Cells[0].Value.ToString());
+            toPopulate.AddRange(from DataRow row in dt.Rows select row[0].ToString());
         }
 
         private void LoadSingleQueue()
@@ -479,7 +488,7 @@ namespace VelsaRix
         {
             this.iconBtnHelp_SingleFiles.Location = new Point((lblPublishSingleFilesDescription.Right + 20), lblPublishSingleFilesDescription.Top - 6);
 
-            this.dgvSingleLMDs.ColumnHeadersDefaultCellStyle.Font = new Font("Sego UI", 10, FontStyle.Regular);
+            this.dgvSingleLMDs.ColumnHeadersDefaultCellStyle.Font = new Font("Segoe UI", 10, FontStyle.Regular);
             this.lblSingleRedItems.Location = new Point((dgvProfiles.Left + dgvProfiles.Width + 10), dgvProfiles.Top);
 
             this.iconBtnAddToSingleQueue.Left = (dgvProfiles.Right + 10);

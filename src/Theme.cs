@@ -7,110 +7,120 @@ namespace VelsaRix
     {
         /// <summary>
         /// Matches theme names exactly and case-sensitively; a name outside Theme_1 to Theme_14,
-        /// including null, matches no case and does nothing.
+        /// including null, matches no case and does nothing. The colours are stored in the
+        /// settings that the controls read when they set their colours.
         /// </summary>
         public static void SetThemeColors(string color)
         {
+            Color mainFormBackColor, leftPanelBackColor, groupFillColor, controlBackColor;
             switch (color)
             {
                 // Each theme lists four colours, always in the same order of roles across themes.
                 case "Theme_1":
-                    Color.FromArgb(51, 14, 26);
-                    Color.FromArgb(170, 50, 87);
-                    Color.FromArgb(70, 38, 48);
-                    Color.FromArgb(92, 22, 46);
+                    mainFormBackColor = Color.FromArgb(51, 14, 26);
+                    leftPanelBackColor = Color.FromArgb(170, 50, 87);
+                    groupFillColor = Color.FromArgb(70, 38, 48);
+                    controlBackColor = Color.FromArgb(92, 22, 46);
                     break;
                 case "Theme_2":
-                    Color.FromArgb(53, 16, 18);
-                    Color.FromArgb(178, 50, 87);
-                    Color.FromArgb(73, 40, 42);
-                    Color.FromArgb(95, 32, 34);
+                    mainFormBackColor = Color.FromArgb(53, 16, 18);
+                    leftPanelBackColor = Color.FromArgb(178, 50, 87);
+                    groupFillColor = Color.FromArgb(73, 40, 42);
+                    controlBackColor = Color.FromArgb(95, 32, 34);
                     break;
                 case "Theme_3":
-                    Color.FromArgb(43, 21, 21);
-                    Color.FromArgb(141, 70, 72);
-                    Color.FromArgb(64, 45, 45);
-                    Color.FromArgb(77, 40, 39);
+                    mainFormBackColor = Color.FromArgb(43, 21, 21);
+                    leftPanelBackColor = Color.FromArgb(141, 70, 72);
+                    groupFillColor = Color.FromArgb(64, 45, 45);
+                    controlBackColor = Color.FromArgb(77, 40, 39);
                     break;
                 case "Theme_4":
-                    Color.FromArgb(39, 26, 23);
-                    Color.FromArgb(129, 92, 77);
-                    Color.FromArgb(60, 49, 47);
-                    Color.FromArgb(70, 50, 40);
+                    mainFormBackColor = Color.FromArgb(39, 26, 23);
+                    leftPanelBackColor = Color.FromArgb(129, 92, 77);
+                    groupFillColor = Color.FromArgb(60, 49, 47);
+                    controlBackColor = Color.FromArgb(70, 50, 40);
                     break;
                 case "Theme_5":
-                    Color.FromArgb(21, 26, 21);
-                    Color.FromArgb(68, 82, 70);
-                    Color.FromArgb(45, 49, 45);
-                    Color.FromArgb(56, 67, 58);
+                    mainFormBackColor = Color.FromArgb(21, 26, 21);
+                    leftPanelBackColor = Color.FromArgb(68, 82, 70);
+                    groupFillColor = Color.FromArgb(45, 49, 45);
+                    controlBackColor = Color.FromArgb(56, 67, 58);
                     break;
                 case "Theme_6":
-                    Color.FromArgb(3, 33, 30);
-                    Color.FromArgb(8, 103, 97);
-                    Color.FromArgb(28, 56, 52);
-                    Color.FromArgb(12, 61, 60);
+                    mainFormBackColor = Color.FromArgb(3, 33, 30);
+                    leftPanelBackColor = Color.FromArgb(8, 103, 97);
+                    groupFillColor = Color.FromArgb(28, 56, 52);
+                    controlBackColor = Color.FromArgb(12, 61, 60);
                     break;
                 case "Theme_7":
-                    Color.FromArgb(19, 32, 35);
-                    Color.FromArgb(65, 108, 123);
-                    Color.FromArgb(41, 54, 56);
-                    Color.FromArgb(33, 58, 62);
+                    mainFormBackColor = Color.FromArgb(19, 32, 35);
+                    leftPanelBackColor = Color.FromArgb(65, 108, 123);
+                    groupFillColor = Color.FromArgb(41, 54, 56);
+                    controlBackColor = Color.FromArgb(33, 58, 62);
                     break;
                 case "Theme_8":
-                    Color.FromArgb(1, 14, 34);
-                    Color.FromArgb(5, 43, 116);
-                    Color.FromArgb(26, 38, 56);
-                    Color.FromArgb(7, 38, 68);
+                    mainFormBackColor = Color.FromArgb(1, 14, 34);
+                    leftPanelBackColor = Color.FromArgb(5, 43, 116);
+                    groupFillColor = Color.FromArgb(26, 38, 56);
+                    controlBackColor = Color.FromArgb(7, 38, 68);
                     break;
                 case "Theme_9":
-                    Color.FromArgb(27, 18, 52);
-                    Color.FromArgb(90, 62, 173);
-                    Color.FromArgb(48, 43, 72);
-                    Color.FromArgb(31, 29, 84);
+                    mainFormBackColor = Color.FromArgb(27, 18, 52);
+                    leftPanelBackColor = Color.FromArgb(90, 62, 173);
+                    groupFillColor = Color.FromArgb(48, 43, 72);
+                    controlBackColor = Color.FromArgb(31, 29, 84);
                     break;
                 case "Theme_10":
-                    Color.FromArgb(8, 6, 13);
-                    Color.FromArgb(24, 12, 38);
-                    Color.FromArgb(33, 31, 39);
-                    Color.FromArgb(31, 29, 44);
+                    mainFormBackColor = Color.FromArgb(8, 6, 13);
+                    leftPanelBackColor = Color.FromArgb(24, 12, 38);
+                    groupFillColor = Color.FromArgb(33, 31, 39);
+                    controlBackColor = Color.FromArgb(31, 29, 44);
                     break;
                 case "Theme_11":
-                    Color.FromArgb(6, 13, 18);
-                    Color.FromArgb(19, 43, 64);
-                    Color.FromArgb(29, 37, 41);
-                    Color.FromArgb(27, 51, 68);
+                    mainFormBackColor = Color.FromArgb(6, 13, 18);
+                    leftPanelBackColor = Color.FromArgb(19, 43, 64);
+                    groupFillColor = Color.FromArgb(29, 37, 41);
+                    controlBackColor = Color.FromArgb(27, 51, 68);
                     break;
                 case "Theme_12":
-                    Color.FromArgb(32, 36, 43);
-                    Color.FromArgb(22, 25, 30);
-                    Color.FromArgb(42, 47, 56);
-                    Color.FromArgb(35, 39, 42);
+                    mainFormBackColor = Color.FromArgb(32, 36, 43);
+                    leftPanelBackColor = Color.FromArgb(22, 25, 30);
+                    groupFillColor = Color.FromArgb(42, 47, 56);
+                    controlBackColor = Color.FromArgb(35, 39, 42);
                     break;
                 case "Theme_13":
-                    Color.FromArgb(0, 0, 0);
-                    Color.FromArgb(0, 0, 0);
-                    Color.FromArgb(25, 25, 25);
-                    Color.FromArgb(21, 24, 28);
+                    mainFormBackColor = Color.FromArgb(0, 0, 0);
+                    leftPanelBackColor = Color.FromArgb(0, 0, 0);
+                    groupFillColor = Color.FromArgb(25, 25, 25);
+                    controlBackColor = Color.FromArgb(21, 24, 28);
                     break;
                 case "Theme_14":
-                    Color.FromArgb(128, 128, 128);
-                    Color.FromArgb(78, 90, 110);
-                    Color.FromArgb(108, 126, 151);
-                    Color.FromArgb(169, 169, 169);
+                    mainFormBackColor = Color.FromArgb(128, 128, 128);
+                    leftPanelBackColor = Color.FromArgb(78, 90, 110);
+                    groupFillColor = Color.FromArgb(108, 126, 151);
+                    controlBackColor = Color.FromArgb(169, 169, 169);
                     break;
+                default:
+                    return;
             }
+            // Sub-heading strips share the left panel colour, as on the main form.
+            Properties.Settings.Default.Color_MainFormBackColor = mainFormBackColor;
+            Properties.Settings.Default.Color_LeftPanelBackColor = leftPanelBackColor;
+            Properties.Settings.Default.Color_GroupFillColor = groupFillColor;
+            Properties.Settings.Default.Color_GroupHeadingFillColor = leftPanelBackColor;
+            Properties.Settings.Default.Color_ControlBackColor = controlBackColor;
+            Properties.Settings.Default.Save();
         }
 
         /// <summary>
-        /// Picks banner images from today's month and day on the local clock.
+        /// Picks banner images for the given form from today's month and day on the local clock.
         /// </summary>
-        public static void ChangeBannerBackgrounds()
+        public static void ChangeBannerBackgrounds(Form1 f)
         {
             // Reading DateTime.Now once per part keeps both values from the same moment except
             // across midnight.
             int month = DateTime.Now.Month, day = DateTime.Now.Day;
             Console.WriteLine(month.ToString() + ", " + day.ToString());
-            Form1 f = new Form1();
 
             switch (month)
             {
@@ -149,7 +159,6 @@ namespace VelsaRix
                     f.pnlLeft.BackgroundImage = null;
                     break;
             }
-            f.Dispose();
         }
     }
 }

@@ -25,9 +25,10 @@ namespace VelsaRix
         {
             Data data = new Data();
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Data));
-            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
-            data = (Data)xmlSerializer.Deserialize(fs);
-            fs.Close();
+            using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                data = (Data)xmlSerializer.Deserialize(fs);
+            }
             return data;
         }
     }
