@@ -103,12 +103,12 @@ namespace VelsaRix
                 pnlPubAssist.Visible = true;
                 pnlPubAssist.BringToFront();
                 pnlSingleFiles.Visible = false;
-                // Reached only on success; an exception skips ResumeDrawing, so the form may
-                // remain frozen after the message box.
                 ResumeDrawing(this);
             }
             catch (Exception xc)
             {
+                // Drawing is resumed on this path too, so the form repaints after the message.
+                ResumeDrawing(this);
                 MessageBox.Show(xc.Message);
             }
         }
@@ -225,11 +225,10 @@ namespace VelsaRix
                             for (int j = 0; j < columnCount; j++)
                             {
                                 // Each cell is followed by a comma, so every line ends with a
-                                // trailing comma. Values are not quoted, so a comma inside a cell
-                                // shifts the columns. A null cell value throws and aborts the
-                                // export.
-                                outputCsv[i] += DgvRecentPublications.Rows[i - 1].Cells[j].Value.ToString()
-                                    + ",";
+                                // trailing comma. Values are quoted, with inner quotes doubled, so
+                                // a comma inside a cell keeps its column; a null cell is empty.
+                                outputCsv[i] += "\"" + Convert.ToString(DgvRecentPublications.Rows[i - 1].Cells[j].Value).Replace("\"", "\"\"")
+                                    + "\",";
                             }
                         }
                         File.WriteAllLines(sfd.FileName, outputCsv, System.Text.Encoding.UTF8);
@@ -244,9 +243,7 @@ namespace VelsaRix
             }
             else
             {
-                // Cancelling returns here, so the dialog is not disposed and the wait cursor set
-                // above stays on.
-                return;
+                // Cancelling writes nothing; the dialog is disposed and the cursor reset below.
             }
             sfd.Dispose();
             CursorDefault();
@@ -812,12 +809,13 @@ namespace VelsaRix
                 if (File.Exists(audiencePath))
                 {
                     cboAudience.Items.AddRange(File.ReadAllLines(audiencePath));
-                    // A stored index at or beyond the number of lines throws, and the empty catch
-                    // then skips the revision and product lists.
+                    // A stored index at or beyond the number of lines selects nothing, so the
+                    // revision and product lists still load.
                     int selectedIndexAud = Properties.Settings.Default.SelectedIndexAud;
                     cboAudience.Refresh();
                     cboAudience.Focus();
-                    cboAudience.SelectedIndex = selectedIndexAud;
+                    if (selectedIndexAud < cboAudience.Items.Count)
+                        cboAudience.SelectedIndex = selectedIndexAud;
                 }
                 else
                 {
@@ -830,7 +828,8 @@ namespace VelsaRix
                     int selectedIndexRev = Properties.Settings.Default.SelectedIndexRev;
                     cboRevision.Refresh();
                     cboRevision.Focus();
-                    cboRevision.SelectedIndex = selectedIndexRev;
+                    if (selectedIndexRev < cboRevision.Items.Count)
+                        cboRevision.SelectedIndex = selectedIndexRev;
                 }
                 else
                 {
@@ -842,7 +841,8 @@ namespace VelsaRix
                     int selectedIndexProd = Properties.Settings.Default.SelectedIndexProd;
                     cboProduct.Refresh();
                     cboProduct.Focus();
-                    cboProduct.SelectedIndex = selectedIndexProd;
+                    if (selectedIndexProd < cboProduct.Items.Count)
+                        cboProduct.SelectedIndex = selectedIndexProd;
                 }
                 else
                 {

@@ -39,14 +39,15 @@ namespace VelsaRix
                         MessageBox.Show(Properties.Resources.msg_CodeArchiveSuccessful, Properties.Resources.ttl_CreateCodeArchive, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
 
-                    // This only runs after a successful save. If an exception is thrown, the catch
-                    // logs it but the cursor stays in the wait state.
+                    // This only runs after a successful save; the catch resets the cursor itself.
                     this.CursorDefault();
                 }
             }
             catch (Exception ex)
             {
                 UpdateErrorLog(ex.Message);
+                this.CursorDefault();
+                MessageBox.Show(ex.Message, Properties.Resources.ttl_CreateCodeArchive, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -104,11 +105,11 @@ namespace VelsaRix
         {
             try
             {
-                // Only FileNotFoundException is caught. Any other exception from Process.Start is
-                // not handled here.
+                // Process.Start reports a missing file as Win32Exception. Any other exception from
+                // Process.Start is not handled here.
                 Process.Start(Globals.DefaultErrorLogPath);
             }
-            catch (System.IO.FileNotFoundException ex)
+            catch (System.ComponentModel.Win32Exception ex)
             {
                 UpdateErrorLog(ex.Message);
                 MessageBox.Show(ex.Message);
@@ -509,157 +510,166 @@ namespace VelsaRix
         private void ToolStripComboDocSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The editor is cleared before any branch runs. After choosing a document that opens
-            // in Notepad, or one whose file is missing, the editor stays empty.
+            // in Notepad, or one whose file is missing, the editor stays empty and Save has no
+            // document to write to.
             CursorWait();
             rtbEditor.Clear();
             Properties.Settings.Default.PathToEditorOpenedFile = string.Empty;
-            switch (toolStripComboDocSelection.Text)
+            Globals.CurrentEditorDocPath = null;
+            try
             {
-                case "DITA Files Changelog":
-                    // When a file opens in Notepad, Globals.CurrentEditorDocPath is not updated.
-                    // It keeps the previous document's path, and the editor's Save button writes
-                    // to that path.
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\DitaFilesChangelog.txt");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\DitaFilesChangelog.txt");
-                        Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\DitaFilesChangelog.txt";
-                    }
-                    break;
-                case "DITA Files Release Notes":
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\ReleaseNotes.html");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\ReleaseNotes.html");
-                        Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\ReleaseNotes.html";
-                    }
-                    break;
-                case "SelvoTix Tools Release Notes":
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\prod\SelvoTix\VelsaRix\ReleaseNotes.html");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\prod\SelvoTix\VelsaRix\ReleaseNotes.html");
-                        Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\prod\SelvoTix\VelsaRix\ReleaseNotes.html";
-                    }
-                    break;
-                case "Aud Variables":
-                    // The variable files are checked for existence first. The fixed share paths
-                    // and the settings and log paths are not checked, so a missing file throws
-                    // from ReadAllText with no catch in this handler, and the wait cursor stays.
-                    if (File.Exists(Globals.Path_var_audience))
-                    {
+                switch (toolStripComboDocSelection.Text)
+                {
+                    case "DITA Files Changelog":
+                        // When a file opens in Notepad, Globals.CurrentEditorDocPath stays empty.
                         if (CbOpenInNotepad.Checked)
                         {
-                            System.Diagnostics.Process.Start("notepad.exe", Globals.Path_var_audience);
+                            System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\DitaFilesChangelog.txt");
                         }
                         else
                         {
-                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_var_audience);
-                            Globals.CurrentEditorDocPath = Globals.Path_var_audience;
+                            rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\DitaFilesChangelog.txt");
+                            Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\DitaFilesChangelog.txt";
                         }
-                    }
-                    else
-                    {
-                        var msg = "The audience variables file does not exist." + Environment.NewLine +
-                            "When you add variables to the audience list (within PubAssist) the file will be automatically created.";
-                        var ttl = "File not found";
-                        MessageBox.Show(msg, ttl, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
-                    break;
-                case "Corporate Publishing Log":
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\dev\SelvoTix\PAFTP_CorporatePublishingLog.txt");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\dev\SelvoTix\PAFTP_CorporatePublishingLog.txt");
-                        Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\dev\SelvoTix\PAFTP_CorporatePublishingLog.txt";
-                    }
-                    break;
-                case "SelvoTix Tools Settings":
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", Globals.Path_IDTSettings);
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_IDTSettings);
-                        Globals.CurrentEditorDocPath = Globals.Path_IDTSettings;
-                    }
-                    break;
-                case "Publishing Log":
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", Globals.PublishLogPath);
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(Globals.PublishLogPath);
-                        Globals.CurrentEditorDocPath = Globals.PublishLogPath;
-                    }
-                    break;
-                case "Prod Variables":
-                    if (File.Exists(Globals.Path_var_product))
-                    {
+                        break;
+                    case "DITA Files Release Notes":
                         if (CbOpenInNotepad.Checked)
                         {
-                            System.Diagnostics.Process.Start("notepad.exe", Globals.Path_var_product);
+                            System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\ReleaseNotes.html");
                         }
                         else
                         {
-                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_var_product);
-                            Globals.CurrentEditorDocPath = Globals.Path_var_product;
+                            rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\ReleaseNotes.html");
+                            Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\prod\SelvoTix\DitaFiles\ReleaseNotes.html";
                         }
-                    }
-                    else
-                    {
-                        MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
-                    break;
-                case "Rev Variables":
-                    if (File.Exists(Globals.Path_var_revision))
-                    {
+                        break;
+                    case "SelvoTix Tools Release Notes":
                         if (CbOpenInNotepad.Checked)
                         {
-                            System.Diagnostics.Process.Start("notepad.exe", Globals.Path_var_revision);
+                            System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\prod\SelvoTix\VelsaRix\ReleaseNotes.html");
                         }
                         else
                         {
-                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_var_revision);
-                            Globals.CurrentEditorDocPath = Globals.Path_var_revision;
+                            rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\prod\SelvoTix\VelsaRix\ReleaseNotes.html");
+                            Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\prod\SelvoTix\VelsaRix\ReleaseNotes.html";
                         }
-                    }
-                    else
-                    {
-                        // The revision case uses the product-variables message when its file is
-                        // missing.
-                        MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
-                    break;
-                case "IDT TODO":
-                    if (CbOpenInNotepad.Checked)
-                    {
-                        System.Diagnostics.Process.Start("notepad.exe", @"C:\Users\user.name\Example Corp\Technical Writing Team Site - IDT2021\WindowsFormsApp1\TODO.txt");
-                    }
-                    else
-                    {
-                        rtbEditor.Text = System.IO.File.ReadAllText(@"C:\Users\user.name\Example Corp\Technical Writing Team Site - IDT2021\WindowsFormsApp1\TODO.txt");
-                        Globals.CurrentEditorDocPath = @"C:\Users\user.name\Example Corp\Technical Writing Team Site - IDT2021\WindowsFormsApp1\TODO.txt";
-                    }
-                    break;
-                // An empty selection leaves the editor cleared and changes nothing else.
-                case "":
-                    break;
+                        break;
+                    case "Aud Variables":
+                        // The variable files are checked for existence first. The fixed share paths
+                        // and the settings and log paths are not checked; a missing file throws from
+                        // ReadAllText, and the catch below reports it.
+                        if (File.Exists(Globals.Path_var_audience))
+                        {
+                            if (CbOpenInNotepad.Checked)
+                            {
+                                System.Diagnostics.Process.Start("notepad.exe", Globals.Path_var_audience);
+                            }
+                            else
+                            {
+                                rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_var_audience);
+                                Globals.CurrentEditorDocPath = Globals.Path_var_audience;
+                            }
+                        }
+                        else
+                        {
+                            var msg = "The audience variables file does not exist." + Environment.NewLine +
+                                "When you add variables to the audience list (within PubAssist) the file will be automatically created.";
+                            var ttl = "File not found";
+                            MessageBox.Show(msg, ttl, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
+                        break;
+                    case "Corporate Publishing Log":
+                        if (CbOpenInNotepad.Checked)
+                        {
+                            System.Diagnostics.Process.Start("notepad.exe", @"\\fileshare.example\webhelp\dev\SelvoTix\PAFTP_CorporatePublishingLog.txt");
+                        }
+                        else
+                        {
+                            rtbEditor.Text = System.IO.File.ReadAllText(@"\\fileshare.example\webhelp\dev\SelvoTix\PAFTP_CorporatePublishingLog.txt");
+                            Globals.CurrentEditorDocPath = @"\\fileshare.example\webhelp\dev\SelvoTix\PAFTP_CorporatePublishingLog.txt";
+                        }
+                        break;
+                    case "SelvoTix Tools Settings":
+                        if (CbOpenInNotepad.Checked)
+                        {
+                            System.Diagnostics.Process.Start("notepad.exe", Globals.Path_IDTSettings);
+                        }
+                        else
+                        {
+                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_IDTSettings);
+                            Globals.CurrentEditorDocPath = Globals.Path_IDTSettings;
+                        }
+                        break;
+                    case "Publishing Log":
+                        if (CbOpenInNotepad.Checked)
+                        {
+                            System.Diagnostics.Process.Start("notepad.exe", Globals.PublishLogPath);
+                        }
+                        else
+                        {
+                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.PublishLogPath);
+                            Globals.CurrentEditorDocPath = Globals.PublishLogPath;
+                        }
+                        break;
+                    case "Prod Variables":
+                        if (File.Exists(Globals.Path_var_product))
+                        {
+                            if (CbOpenInNotepad.Checked)
+                            {
+                                System.Diagnostics.Process.Start("notepad.exe", Globals.Path_var_product);
+                            }
+                            else
+                            {
+                                rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_var_product);
+                                Globals.CurrentEditorDocPath = Globals.Path_var_product;
+                            }
+                        }
+                        else
+                        {
+                            MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
+                        break;
+                    case "Rev Variables":
+                        if (File.Exists(Globals.Path_var_revision))
+                        {
+                            if (CbOpenInNotepad.Checked)
+                            {
+                                System.Diagnostics.Process.Start("notepad.exe", Globals.Path_var_revision);
+                            }
+                            else
+                            {
+                                rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_var_revision);
+                                Globals.CurrentEditorDocPath = Globals.Path_var_revision;
+                            }
+                        }
+                        else
+                        {
+                            // The revision case uses the product-variables message when its file is
+                            // missing.
+                            MessageBox.Show(Properties.Resources.msg_ProductVariablesFileNotFound, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
+                        break;
+                    case "IDT TODO":
+                        if (CbOpenInNotepad.Checked)
+                        {
+                            System.Diagnostics.Process.Start("notepad.exe", @"C:\Users\user.name\Example Corp\Technical Writing Team Site - IDT2021\WindowsFormsApp1\TODO.txt");
+                        }
+                        else
+                        {
+                            rtbEditor.Text = System.IO.File.ReadAllText(@"C:\Users\user.name\Example Corp\Technical Writing Team Site - IDT2021\WindowsFormsApp1\TODO.txt");
+                            Globals.CurrentEditorDocPath = @"C:\Users\user.name\Example Corp\Technical Writing Team Site - IDT2021\WindowsFormsApp1\TODO.txt";
+                        }
+                        break;
+                    // An empty selection leaves the editor cleared and changes nothing else.
+                    case "":
+                        break;
+                }
+            }
+            catch (IOException ex)
+            {
+                // A missing or unreachable file leaves the editor empty and says why.
+                UpdateErrorLog(ex.Message);
+                MessageBox.Show(ex.Message, Properties.Resources.ttl_FileNotFound, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             rtbEditor.Focus();
             CursorDefault();
@@ -693,13 +703,13 @@ namespace VelsaRix
         {
             CursorWait();
             // A non-empty saved setting PathToEditorOpenedFile takes precedence over
-            // Globals.CurrentEditorDocPath. The text is saved as plain text, so no RTF formatting
-            // is written into logs or HTML files.
+            // Globals.CurrentEditorDocPath; with neither, nothing is saved. The text is saved as
+            // plain text, so no RTF formatting is written into logs or HTML files.
             if (!string.IsNullOrEmpty(Properties.Settings.Default.PathToEditorOpenedFile))
             {
                 rtbEditor.SaveFile(Properties.Settings.Default.PathToEditorOpenedFile, RichTextBoxStreamType.PlainText);
             }
-            else
+            else if (Globals.CurrentEditorDocPath != null)
             {
                 rtbEditor.SaveFile(Globals.CurrentEditorDocPath, RichTextBoxStreamType.PlainText);
             }

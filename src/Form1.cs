@@ -99,13 +99,15 @@ namespace VelsaRix
         }
 
         /// <summary>
-        /// Text is appended only when this is called from a thread other than the UI thread; a call
-        /// made on the UI thread writes nothing.
+        /// A call from another thread is passed to the UI thread; a call on the UI thread appends
+        /// directly.
         /// </summary>
         public void Log(string entry)
         {
             if (InvokeRequired)
                 Invoke(new MethodInvoker(() => { txtLog.AppendText(entry + Environment.NewLine); }));
+            else
+                txtLog.AppendText(entry + Environment.NewLine);
         }
 
         /// <summary>
@@ -450,16 +452,15 @@ namespace VelsaRix
         }
 
         /// <summary>
-        /// Writes only when the log file already exists; otherwise the message is dropped. RightNow
-        /// is captured when the form is created, so every header carries that time rather than the
-        /// time of the error.
+        /// Writes only when the log file already exists; otherwise the message is dropped. Each
+        /// header carries the time of the error.
         /// </summary>
         public void UpdateErrorLog(string ex)
         {
             if (File.Exists(Globals.DefaultErrorLogPath))
             {
                 string logHeaderVersion = " | SelvoTix Tools version: " + Application.ProductVersion;
-                string logHeader = "\n\n========== " + RightNow + logHeaderVersion + " ==========\n";
+                string logHeader = "\n\n========== " + DateTime.Now + logHeaderVersion + " ==========\n";
                 // The background workers log too, so one write at a time.
                 lock (Globals.DefaultErrorLogPath)
                 {
@@ -635,7 +636,7 @@ namespace VelsaRix
                     break;
                 case 8:
                     PnlProfileDetails.Location = new Point(35, ttlProfileSelectionPanel + 10);
-                    pnlPublishingLog.Location = new Point(35, ttlProfileSelectionPanel + 10);
+                    pnlPublishingLog.Location = new Point(35, PnlProfileDetails.Location.Y + PnlProfileDetails.Height + 10);
                     break;
                 case 9:
                     PnlProfileDetails.Location = new Point(35, ttlProfileSelectionPanel + 10);
