@@ -101,13 +101,13 @@ namespace VelsaRix
             }
 
             // With an empty find box the index stays 0, so a zero-length selection is made at the
-            // start of the text.
+            // start of the text. The match is selected first, so the highlight falls on it.
             if (indexOfSearchText >= 0)
             {
+                int selectLength = comboFind.Text.Trim().Length;
+                rtbEditor.Select(indexOfSearchText, selectLength);
                 rtbEditor.SelectionColor = Color.Black;
                 rtbEditor.SelectionBackColor = Color.Yellow;
-                int selectLength = comboFind.Text.Length;
-                rtbEditor.Select(indexOfSearchText, selectLength);
                 start = indexOfSearchText + selectLength;  // update the start value after each find so the next find starts after the last found
             }
             else
@@ -147,8 +147,8 @@ namespace VelsaRix
         }
 
         /// <summary>
-        /// string.Replace is ordinal and case-sensitive, and it replaces every occurrence. An empty
-        /// search word makes it throw ArgumentException. Setting Text resets the editor's
+        /// string.Replace is ordinal and case-sensitive, and it replaces every occurrence. It takes
+        /// no empty search word, so the caller passes none. Setting Text resets the editor's
         /// formatting and undo history.
         /// </summary>
         public static void QuickReplace(RichTextBox rtb, string word, string word2) //Search & Replace
@@ -158,7 +158,10 @@ namespace VelsaRix
 
         private void BtnReplaceAll_Click(object sender, EventArgs e) //Search & Replace
         {
-            QuickReplace(rtbEditor, comboFind.Text, comboReplace.Text);
+            if (comboFind.Text.Length > 0)
+            {
+                QuickReplace(rtbEditor, comboFind.Text, comboReplace.Text);
+            }
         }
 
         private void BtnFindExpandCollapse_Click(object sender, EventArgs e) //Search & Replace
@@ -361,9 +364,11 @@ namespace VelsaRix
         public void ScheduledUpdateCheck()
         {
             // 3600000 ms is one hour. The first check runs one hour after start, not at start.
+            // The form as SynchronizingObject raises Elapsed on the UI thread, where the labels live.
             var aTimer = new System.Timers.Timer
             {
-                Interval = 3600000
+                Interval = 3600000,
+                SynchronizingObject = this
             };
 
             aTimer.Elapsed += ScheduledCheckForUpdate;
@@ -585,9 +590,9 @@ namespace VelsaRix
 
                     System.Threading.Tasks.Parallel.ForEach(Directory.GetFiles(LocalDirectoryPath, "*.*", SearchOption.AllDirectories), newPath =>
                     {
-                        // File.Copy without the overwrite flag throws if a file already exists at
-                        // the destination. That includes files kept by the .config rule above.
-                        System.IO.File.Copy(newPath, newPath.Replace(LocalDirectoryPath, TargetFolder)); //loop through the files and copy them to the right place.
+                        // Overwriting replaces the files kept by the .config rule above when the
+                        // output has its own copy.
+                        System.IO.File.Copy(newPath, newPath.Replace(LocalDirectoryPath, TargetFolder), true); //loop through the files and copy them to the right place.
                     });
 
                     LogEntry = (DateTime.Now + ": Files successfully published to server....");
@@ -719,6 +724,10 @@ namespace VelsaRix
                     {
                         txtRestoreLog.AppendText(entry + System.Environment.NewLine);
                     }));
+                }
+                else
+                {
+                    txtRestoreLog.AppendText(entry + System.Environment.NewLine);
                 }
             }
             catch (Exception ex)
@@ -868,7 +877,9 @@ namespace VelsaRix
                 catch (Exception ex)
                 {
                     UpdateErrorLog(ex.Message);
+                    this.Cursor = Cursors.Default;
                     MessageBox.Show(ex.Message);
+                    return;
                 }
 
                 this.Cursor = Cursors.Default;

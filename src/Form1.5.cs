@@ -96,7 +96,7 @@ namespace VelsaRix
                     {
                         // Element(...) returns null when a tag is missing, so a .pax file without
                         // all five elements throws a NullReferenceException here, which the
-                        // FileNotFoundException handler does not catch.
+                        // handler below reports.
                         var newProfile = new ListViewItem(new[] {
                         entry.Element("Name").Value,
                         entry.Element("Source").Value,
@@ -124,10 +124,9 @@ namespace VelsaRix
 
             }
 
-            catch (FileNotFoundException ee)
+            catch (Exception ee)
             {
-                // Only a missing file is handled here; malformed XML or a missing element
-                // propagates out of the handler.
+                // A missing file, malformed XML or a missing element is reported here.
                 MessageBox.Show(Properties.Resources.msg_ProfileNotImported + Environment.NewLine + Environment.NewLine + ee.ToString(), Properties.Resources.ttl_ProfileImport, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 UpdateErrorLog(ee.Message);
             }
@@ -181,8 +180,9 @@ namespace VelsaRix
             {
                 Cursor = Cursors.Default;
                 // Any failure stops the loop, so profiles after the failing one are not exported;
-                // files already written stay.
+                // files already written stay, and the user is told.
                 UpdateErrorLog(ee.Message);
+                MessageBox.Show(ee.Message, Properties.Resources.ttl_ProfileExport, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -212,9 +212,9 @@ namespace VelsaRix
                 // GetLastWriteTime does not throw for a missing file; it returns a fixed
                 // placeholder date, so on the first publish the archive name still gets built but
                 // is only used if the zip exists.
-                string dateModified = System.IO.File.GetLastWriteTime(portable_zip_path).ToString("yyyyMMdd-HHmm");
-                // Archive name example: a zip last written at 14:30 on a given day becomes
-                // Archives\VelsaRix_yyyyMMdd-1430.zip, so each archived build keeps the stamp of
+                string dateModified = System.IO.File.GetLastWriteTime(portable_zip_path).ToString("yyyyMMdd-HHmmss");
+                // Archive name example: a zip last written at 14:30:05 on a given day becomes
+                // Archives\VelsaRix_yyyyMMdd-143005.zip, so each archived build keeps the stamp of
                 // when it was made, not when it was moved.
                 string move_ModDatePath = archive_path + @"\" + Path.GetFileNameWithoutExtension(portable_zip_path) + "_" + dateModified + ".zip";
 
@@ -223,7 +223,7 @@ namespace VelsaRix
                 {
                     // The move has to happen before the new zip is saved to the same path, or the
                     // previous build is lost. File.Move throws if a file with the stamped name
-                    // already exists, for example when two publishes happen in the same minute.
+                    // already exists, which the seconds in the stamp keep apart.
                     File.Move(portable_zip_path, move_ModDatePath);
                 }
 
@@ -395,8 +395,14 @@ namespace VelsaRix
                 if (File.Exists(site_path))
                 {
                     // Without the shared drive the local copy from an earlier run is used; if
-                    // there is none, ZipFile.Read throws and the wait cursor stays on.
+                    // there is none, the user is told and nothing is installed.
                     File.Copy(site_path, local_path, overwrite: true);
+                }
+                else if (!File.Exists(local_path))
+                {
+                    CursorDefault();
+                    MessageBox.Show(Properties.Resources.msg_FileMissing, Properties.Resources.ttl_FileMissing, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(local_path))

@@ -258,9 +258,9 @@ namespace VelsaRix
 
             if (this.InvokeRequired)
             {
-                // Runs only when called from a worker thread; on the UI thread the restore log box
-                // is left as it is.
-                this.BeginInvoke((MethodInvoker)(() => txtRestoreLog.Text = "asdfadsfasdfafd"));
+                // Runs only when called from a worker thread, and empties the restore log box; on
+                // the UI thread it is left as it is.
+                this.BeginInvoke((MethodInvoker)(() => txtRestoreLog.Text = string.Empty));
             }
 
             LogEntry = RightNow + " ==========  Restoring " + archiveName + " via SFTP ========== ";
@@ -268,16 +268,25 @@ namespace VelsaRix
 
             // Every entry is extracted over existing files without asking, so the target folder is
             // overwritten in place.
-            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(@"\\fileshare.example\webhelp\stg\~Archives\ProductionArchives\" + archiveName))
+            try
             {
-                foreach (string entryName in zip.EntryFileNames)
+                using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(@"\\fileshare.example\webhelp\stg\~Archives\ProductionArchives\" + archiveName))
                 {
-                    zip[entryName].Extract(restorePath, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+                    foreach (string entryName in zip.EntryFileNames)
+                    {
+                        zip[entryName].Extract(restorePath, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+                    }
                 }
             }
+            catch (Exception ex)
+            {
+                // A missing archive or a locked or denied file stops the restore and is reported.
+                UpdateErrorLog(ex.Message);
+                CursorDefault();
+                MessageBox.Show(ex.Message, "Restore Archive", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
-            // If reading or extracting throws, nothing here resets the cursor or shows the
-            // message.
             CursorDefault();
             string message = "Restoration is complete.";
             string title = "Restore Archive";
@@ -513,12 +522,11 @@ namespace VelsaRix
         {
             try
             {
-                // Process.Start reports a missing executable as Win32Exception, not
-                // FileNotFoundException, so that case is not caught here.
+                // Process.Start reports a missing executable as Win32Exception.
                 System.Diagnostics.Process.Start(Globals.Path_USBWebServer);
                 CheckForUsbWebServer();
             }
-            catch (FileNotFoundException ex)
+            catch (System.ComponentModel.Win32Exception ex)
             {
                 MessageBox.Show(ex.Message + Environment.NewLine + Globals.Path_USBWebServer);
                 UpdateErrorLog(ex.ToString());
@@ -537,7 +545,7 @@ namespace VelsaRix
                     Properties.Settings.Default.UseUsbWebServer = true;
                     SaveSettings();
                 }
-                catch (FileNotFoundException ex)
+                catch (System.ComponentModel.Win32Exception ex)
                 {
                     MessageBox.Show(ex.Message.ToString());
                     UpdateErrorLog(ex.ToString());
@@ -637,7 +645,9 @@ namespace VelsaRix
         #region UpdateCacheEstimatesToolStripMenuItem_Click
         private void UpdateCacheEstimatesToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            BgwBrowserCache.RunWorkerAsync();
+            // The start runs the same estimate; while it is still busy, its result stands.
+            if (!BgwBrowserCache.IsBusy)
+                BgwBrowserCache.RunWorkerAsync();
         }
         #endregion
 
