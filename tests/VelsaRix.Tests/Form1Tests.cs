@@ -31,6 +31,10 @@ namespace VelsaRix.Tests
                 Assert.True(Ui.Get<Panel>(form, "PnlSettings").Visible);
                 Ui.Click(form, "BtnHelp_Click");
                 Assert.True(Ui.Get<ContextMenuStrip>(form, "ContextMenuHelp").Visible);
+
+                // A missing error log is reported, not left to end the program.
+                File.Delete(Globals.DefaultErrorLogPath);
+                Assert.Single(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "ViewErrorLogToolStripMenuItem1_Click")));
             }
         }
 
@@ -77,6 +81,23 @@ namespace VelsaRix.Tests
             {
                 Assert.Equal(2, XmlManager.XmlDataReader(Globals.XmlSettingsFile).LastProfile);
                 Assert.Equal(string.Empty, Ui.Get<TextBox>(form, "TxtProfileName").Text);
+            }
+        }
+
+        [Fact]
+        public void ImportedProfileIsListedAndABrokenOneIsRefused()
+        {
+            Ui.FreshStorage();
+            const string pax = "/tmp/selvotix-tests/Guide.pax";
+            File.WriteAllText(pax, "<Profile><Name>Guide</Name><Source>s</Source><Server>g</Server><Ditamap>d</Ditamap><Project>p</Project></Profile>");
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Answer(DialogResult.OK, () => Ui.Click(form, "ImportProfileToolStripMenuItem_Click"), pax);
+                Assert.Equal("Guide", Ui.Get<ListView>(form, "lstProfiles").Items.Cast<ListViewItem>().Single().Text);
+
+                File.WriteAllText(pax, "<Profile><Name>Manual</Name></Profile>");
+                Assert.Contains(Properties.Resources.ttl_ProfileImport, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "ImportProfileToolStripMenuItem_Click"), pax).Single());
+                Assert.Equal(new[] { "Guide" }, XDocument.Load(Globals.DefaultProfilesPath).Descendants("Name").Select(n => n.Value));
             }
         }
 
@@ -148,7 +169,12 @@ namespace VelsaRix.Tests
                 Ui.Click(form, "StopToolStripMenuItem_Click");
                 Assert.False(Properties.Settings.Default.USBWebserverIsRunning);
                 Assert.Empty(Process.GetProcessesByName("USBWebserver"));
+
+                // Without the executable, Start says so.
+                File.Delete("/DITA/USBWebserver/USBWebserver.exe");
+                Assert.Single(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "StartToolStripMenuItem_Click")));
             }
+            Ui.FreshStandIns();
         }
 
         [Fact]
@@ -159,14 +185,17 @@ namespace VelsaRix.Tests
             string target = Path.GetFullPath(@"C:\DITA\USBWebserver");
             if (Directory.Exists(target))
                 Directory.Delete(target, true);
-            Directory.CreateDirectory(Ui.Share + "/dev/SelvoTix");
-            using (ZipFile zip = new ZipFile())
-            {
-                zip.AddEntry("root/index.html", "usbwebserver root");
-                zip.Save(Ui.Share + "/dev/SelvoTix/USBWebserver v8.6.zip");
-            }
             using (Form1 form = Ui.Start())
             {
+                // With neither the share's zip nor an earlier local copy, the user is told.
+                Assert.Contains(Properties.Resources.ttl_FileMissing, Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "InstallUSBWebserverToolStripMenuItem_Click"))[1]);
+
+                Directory.CreateDirectory(Ui.Share + "/dev/SelvoTix");
+                using (ZipFile zip = new ZipFile())
+                {
+                    zip.AddEntry("root/index.html", "usbwebserver root");
+                    zip.Save(Ui.Share + "/dev/SelvoTix/USBWebserver v8.6.zip");
+                }
                 Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "InstallUSBWebserverToolStripMenuItem_Click"));
 
                 Assert.Equal("usbwebserver root", File.ReadAllText(@"C:\DITA\USBWebserver\root\index.html"));

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -29,7 +31,7 @@ namespace VelsaRix.Tests
             Ui.FreshStorage();
             using (Form1 recorder = new Form1())
             {
-                Record(recorder, "Guide", "Development", "2.00");
+                Record(recorder, "Guide, EN", "Development", "2.00");
                 Record(recorder, "Admin", "Production", "4.00");
             }
             using (Form1 form = Ui.Start())
@@ -38,6 +40,11 @@ namespace VelsaRix.Tests
                 Label total = Ui.Get<Label>(form, "LblTotalNumOfRecords");
                 Assert.Equal("2", total.Text);
                 Assert.Equal("3.00", Ui.Get<Label>(form, "LblAvgTimeValue").Text);
+
+                const string csv = "/tmp/selvotix-tests/records.csv";
+                File.Delete(csv);
+                Ui.Answer(DialogResult.OK, () => Ui.Click(form, "IconBtnSaveToCSV_Click"), csv);
+                Assert.Contains("\"Guide, EN\",", File.ReadAllLines(csv)[1]);
 
                 grid.CurrentCell = grid.Rows[1].Cells[0];
                 Ui.Click(form, "IconBtn_RecPub_Filter_Click");
@@ -117,6 +124,11 @@ namespace VelsaRix.Tests
                 ListView list = Ui.Get<ListView>(form, "lstArchives");
                 list.Items.Cast<ListViewItem>().Single(i => i.Text == "Guide_2026-12-01_100000.zip").Selected = true;
                 Assert.True(Ui.Get<Button>(form, "btnRestoreArchive").Enabled);
+
+                // An archive gone since the list was read is reported; the restore log shows the try.
+                File.Delete(archives + "/Guide_2026-12-01_100000.zip");
+                Assert.Single(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "BtnRestoreArchive_Click")));
+                Assert.Contains("Restoring Guide_2026-12-01_100000.zip", Ui.Get<TextBox>(form, "txtRestoreLog").Text);
             }
         }
 
@@ -131,6 +143,9 @@ namespace VelsaRix.Tests
                 ToolStripComboBox documents = Ui.Get<ToolStripComboBox>(form, "toolStripComboDocSelection");
                 documents.SelectedIndex = documents.FindStringExact("Publishing Log");
                 Assert.Equal("Guide published", Ui.Get<RichTextBox>(form, "rtbEditor").Text);
+                // A document missing from the share leaves the editor empty and says so.
+                Assert.Single(Ui.Answer(DialogResult.OK, () => documents.SelectedIndex = documents.FindStringExact("DITA Files Changelog")));
+                Assert.Equal(string.Empty, Ui.Get<RichTextBox>(form, "rtbEditor").Text);
 
                 Ui.Get<ToolStripComboBox>(form, "cboLandingPages").SelectedIndex = 2;
                 Assert.Equal("dev-", Globals.LandingPage_SelectedServer);
@@ -156,6 +171,9 @@ namespace VelsaRix.Tests
                 Assert.Equal("opened", File.ReadAllText("/tmp/selvotix-tests/opened.txt"));
 
                 ComboBox find = Ui.Get<ComboBox>(form, "comboFind");
+                find.Text = string.Empty;
+                Ui.Click(form, "BtnReplaceAll_Click");
+                Assert.Equal("alpha beta gamma", editor.Text);
                 foreach (string text in new[] { "beta", "zzz", "alpha" })
                 {
                     find.Text = text;
@@ -163,6 +181,40 @@ namespace VelsaRix.Tests
                 }
                 Assert.Equal(0, editor.SelectionStart);
                 Assert.Equal("alpha", editor.SelectedText);
+                Assert.Equal(Color.Black.ToArgb(), editor.SelectionColor.ToArgb());
+
+                // A document opened in Notepad leaves nothing for Save to write over the last one.
+                Directory.CreateDirectory("/tmp/selvotix-tests/bin");
+                File.WriteAllText("/tmp/selvotix-tests/bin/notepad.exe", "#!/bin/sh\n");
+                Process.Start("chmod", "+x /tmp/selvotix-tests/bin/notepad.exe").WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", "/tmp/selvotix-tests/bin:" + Environment.GetEnvironmentVariable("PATH"));
+                Ui.Get<CheckBox>(form, "CbOpenInNotepad").Checked = true;
+                documents.SelectedIndex = documents.FindStringExact("SelvoTix Tools Settings");
+                Ui.Click(form, "ToolStripEditor_btnSave_Click");
+                Assert.Equal("alpha beta gamma", File.ReadAllText(Globals.PublishLogPath));
+            }
+        }
+
+        [Fact]
+        public void LocalhostResourcesAreCopiedAndAnUpdatedOneReplacesItsCopy()
+        {
+            Ui.FreshStorage();
+            Ui.FreshStandIns();
+            string source = Ui.Share + "/dev/resources/webhelp-includes/css/a.css";
+            string target = Path.GetFullPath(@"C:\DITA\server\resources\webhelp-includes\css\a.css");
+            if (File.Exists(target))
+                File.Delete(target);
+            Directory.CreateDirectory(Path.GetDirectoryName(source));
+            File.WriteAllText(source, "old");
+            using (Form1 form = Ui.Start())
+            {
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "DownloadLocalhostResourcesToolStripMenuItem_Click"));
+                Assert.Equal("old", File.ReadAllText(target));
+
+                File.WriteAllText(source, "new");
+                File.SetLastWriteTimeUtc(source, DateTime.UtcNow.AddMinutes(1));
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "DownloadLocalhostResourcesToolStripMenuItem_Click"));
+                Assert.Equal("new", File.ReadAllText(target));
             }
         }
 

@@ -39,12 +39,16 @@ namespace VelsaRix.Tests
             Ui.FreshStandIns();
             Directory.CreateDirectory(Share + "/dev/Guide/EN");
             File.WriteAllText(Share + "/dev/Guide/EN/old.html", "stale");
+            // The clean-out keeps .config files; the output's own copy replaces the one there.
+            File.WriteAllText(Share + "/dev/Guide/EN/web.config", "old config");
+            string guide = MakeOutput("Guide");
+            File.WriteAllText(Path.Combine(guide, "web.config"), "new config");
             Directory.CreateDirectory(Share + "/prod/Manual");
             File.WriteAllText(Share + "/prod/Manual/old.html", "old manual");
 
             using (Form1 form = Ui.Start())
             {
-                Ui.Profile(form, "Guide", MakeOutput("Guide"), "Guide/EN", "DevelopmentToolStripMenuItem3_Click");
+                Ui.Profile(form, "Guide", guide, "Guide/EN", "DevelopmentToolStripMenuItem3_Click");
                 Ui.Profile(form, "Manual", MakeOutput("Manual"), "Manual", "ProductionToolStripMenuItem3_Click");
                 Ui.Profile(form, "New", MakeOutput("New"), "New", "ProductionToolStripMenuItem3_Click");
                 Ui.Profile(form, "Admin", MakeOutput("Admin", subfolder: false), "Admin", "StagingToolStripMenuItem3_Click");
@@ -63,6 +67,7 @@ namespace VelsaRix.Tests
 
                 Assert.Equal("Guide topic", File.ReadAllText(Share + "/dev/Guide/EN/topics/a.html"));
                 Assert.False(File.Exists(Share + "/dev/Guide/EN/old.html"));
+                Assert.Equal("new config", File.ReadAllText(Share + "/dev/Guide/EN/web.config"));
                 Assert.Equal("Manual topic", File.ReadAllText(Share + "/prod/Manual/topics/a.html"));
                 Assert.False(File.Exists(Share + "/prod/Manual/old.html"));
                 Assert.Equal("New topic", File.ReadAllText(Share + "/prod/New/topics/a.html"));

@@ -28,6 +28,20 @@ namespace VelsaRix.Tests
         [Fact]
         public void SingleFileProfileAddedInTheControlIsSavedAndLoadedAgain()
         {
+            // With no profiles file at all, Update with no row says so and Add makes the file.
+            Ui.FreshStorage();
+            using (Form host = new Form())
+            using (SingleFiles single = new SingleFiles())
+            {
+                host.Controls.Add(single);
+                Assert.Empty(Ui.Answer(DialogResult.OK, host.Show));
+                Assert.Single(Ui.Answer(DialogResult.OK, () => Ui.Click(single, "BtnProfile_Update_Click")));
+                Ui.Get<TextBox>(single, "txtProfileSource").Text = @"C:\DITA\server\Admin\index.html";
+                Ui.Get<TextBox>(single, "txtProfileTarget").Text = @"\dev\Admin\";
+                Ui.Click(single, "BtnProfile_Add_Click");
+                StringAssert(File.ReadAllText(Globals.DefaultSingleProfilesPath), @"<Source>C:\DITA\server\Admin\index.html</Source>");
+            }
+
             Ui.FreshStorage();
             // The profiles file as the first start leaves it: a Profile table with no rows.
             DataSet empty = new DataSet("Profiles");

@@ -52,10 +52,11 @@ namespace VelsaRix.Tests
         }
 
         /// <summary>
-        /// Runs the action and answers each message box it shows, as a user would; returns the
-        /// title and text of each box.
+        /// Runs the action and answers each message box it shows (the program's own FormMessageBox
+        /// too), as a user would, and types the file into each file dialog before its Open or
+        /// Save button; returns the title and text of each box.
         /// </summary>
-        public static List<string> Answer(DialogResult answer, Action action)
+        public static List<string> Answer(DialogResult answer, Action action, string file = null)
         {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -64,10 +65,17 @@ namespace VelsaRix.Tests
                 {
                     foreach (Form form in Application.OpenForms)
                     {
-                        if (form.GetType().Name == "MessageBoxForm" && form.Visible && form.DialogResult == DialogResult.None)
+                        if ((form.GetType().Name == "MessageBoxForm" || form is FormMessageBox) && form.Visible && form.DialogResult == DialogResult.None)
                         {
                             shown.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", Any)?.GetValue(form));
                             form.DialogResult = answer;
+                            break;
+                        }
+                        if (form.GetType().Name == "DialogForm" && form.Visible && file != null)
+                        {
+                            FileDialog dialog = (FileDialog)form.GetType().GetField("owner", Any).GetValue(form);
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = file;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
                             break;
                         }
                     }
