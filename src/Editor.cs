@@ -280,12 +280,12 @@ namespace VelsaRix
                     case "SelvoTix Tools Settings":
                         if (OpenInNotepad == true)
                         {
-                            Process.Start("notepad.exe", Globals.Path_IDTSettings);
+                            Process.Start("notepad.exe", Globals.XmlSettingsFile);
                         }
                         else
                         {
-                            rtbEditor.Text = File.ReadAllText(Globals.Path_IDTSettings);
-                            Globals.CurrentEditorDocPath = Globals.Path_IDTSettings;
+                            rtbEditor.Text = File.ReadAllText(Globals.XmlSettingsFile);
+                            Globals.CurrentEditorDocPath = Globals.XmlSettingsFile;
                         }
                         break;
                     case "Publishing Log":

@@ -515,17 +515,17 @@ namespace VelsaRix
 
         private void CboAudience_KeyDown(object sender, KeyEventArgs e)
         {
-            AddUrlVariable(cboAudience, Globals.AudienceFilePath, e);
+            AddUrlVariable(cboAudience, Globals.Path_var_audience, e);
         }
 
         private void CboVersion_KeyDown(object sender, KeyEventArgs e)
         {
-            AddUrlVariable(cboRevision, Globals.RevisionFilePath, e);
+            AddUrlVariable(cboRevision, Globals.Path_var_revision, e);
         }
 
         private void CboProduct_KeyDown(object sender, KeyEventArgs e)
         {
-            AddUrlVariable(cboProduct, Globals.ProductFilePath, e);
+            AddUrlVariable(cboProduct, Globals.Path_var_product, e);
         }
 
         /// <summary>

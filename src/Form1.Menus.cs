@@ -592,12 +592,12 @@ namespace VelsaRix
                     case "SelvoTix Tools Settings":
                         if (CbOpenInNotepad.Checked)
                         {
-                            System.Diagnostics.Process.Start("notepad.exe", Globals.Path_IDTSettings);
+                            System.Diagnostics.Process.Start("notepad.exe", Globals.XmlSettingsFile);
                         }
                         else
                         {
-                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.Path_IDTSettings);
-                            Globals.CurrentEditorDocPath = Globals.Path_IDTSettings;
+                            rtbEditor.Text = System.IO.File.ReadAllText(Globals.XmlSettingsFile);
+                            Globals.CurrentEditorDocPath = Globals.XmlSettingsFile;
                         }
                         break;
                     case "Publishing Log":

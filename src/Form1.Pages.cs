@@ -802,9 +802,9 @@ namespace VelsaRix
                 cboAudience.Items.Clear();
                 cboRevision.Items.Clear();
                 cboProduct.Items.Clear();
-                var audiencePath = Globals.AudienceFilePath;
-                var revisionPath = Globals.RevisionFilePath;
-                var productPath = Globals.ProductFilePath;
+                var audiencePath = Globals.Path_var_audience;
+                var revisionPath = Globals.Path_var_revision;
+                var productPath = Globals.Path_var_product;
 
                 if (File.Exists(audiencePath))
                 {

@@ -15,7 +15,6 @@ namespace VelsaRix
         public static readonly string SelvoTixProfilesStorage = SelvoTixDocumentStorage + @"\Profiles";
 
         public static readonly string XmlSettingsFile = SelvoTixDocumentStorage + @"\Settings.xml";
-        public static readonly string Path_IDTSettings = XmlSettingsFile;
         public static readonly string DefaultProfilesPath = SelvoTixProfilesStorage + @"\Profiles.xml";
         public static readonly string BackupProfilesPath = SelvoTixProfilesStorage + @"\Profiles_Backup.xml";
         public static readonly string DefaultSingleProfilesPath = SelvoTixProfilesStorage + @"\SingleProfiles.xml";
@@ -29,9 +28,6 @@ namespace VelsaRix
         public static readonly string Path_var_audience = SelvoTixDocumentStorage + @"\var_audience.txt";
         public static readonly string Path_var_revision = SelvoTixDocumentStorage + @"\var_revision.txt";
         public static readonly string Path_var_product = SelvoTixDocumentStorage + @"\var_product.txt";
-        public static readonly string AudienceFilePath = Path_var_audience;
-        public static readonly string RevisionFilePath = Path_var_revision;
-        public static readonly string ProductFilePath = Path_var_product;
 
         /// <summary>
         /// The web-help file share; the publishing environments are its dev, stg, tst-expere, tst
