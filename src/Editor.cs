@@ -368,22 +368,22 @@ namespace VelsaRix
         {
             // The cast truncates the current size. For example, 10.5 pt becomes 10, so decrease
             // gives 9 and increase gives 11.
-            int z = (int)rtbEditor.Font.Size;
+            int fontSize = (int)rtbEditor.Font.Size;
             // A font size must be greater than zero, so at size 1 nothing changes.
-            if (z - 1 < 1)
+            if (fontSize - 1 < 1)
             {
                 return;
             }
-            rtbEditor.Font = new System.Drawing.Font("Segoe UI", z - 1);
-            data.EditorFontSize = z - 1;
+            rtbEditor.Font = new System.Drawing.Font("Segoe UI", fontSize - 1);
+            data.EditorFontSize = fontSize - 1;
             // This writes the whole data object, so every other setting it holds is saved too.
             SaveSettingsToXML();
         }
         private void ToolStripEditor_btnFontIncrease_Click(object sender, EventArgs e)
         {
-            int z = (int)rtbEditor.Font.Size;
-            rtbEditor.Font = new System.Drawing.Font("Segoe UI", z + 1);
-            data.EditorFontSize = z + 1;
+            int fontSize = (int)rtbEditor.Font.Size;
+            rtbEditor.Font = new System.Drawing.Font("Segoe UI", fontSize + 1);
+            data.EditorFontSize = fontSize + 1;
             SaveSettingsToXML();
         }
         private void ToolStripEditor_btnOpen_Click(object sender, EventArgs e)

@@ -713,7 +713,7 @@ namespace VelsaRix
             this.IconBtnBrowseForOxyBackupFile.TabIndex = 15;
             this.IconBtnBrowseForOxyBackupFile.Text = "...";
             this.IconBtnBrowseForOxyBackupFile.UseVisualStyleBackColor = true;
-            this.IconBtnBrowseForOxyBackupFile.Click += new System.EventHandler(this.IconBtnBrow3seForOxyBackupFile_Click);
+            this.IconBtnBrowseForOxyBackupFile.Click += new System.EventHandler(this.IconBtnBrowseForOxyBackupFile_Click);
             // IconBtnBrowseForOxyXMLFile
             this.IconBtnBrowseForOxyXMLFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.IconBtnBrowseForOxyXMLFile.IconChar = FontAwesome.Sharp.IconChar.None;

@@ -913,7 +913,7 @@ namespace VelsaRix
             BrowseForFile(txtPathToOxygenFile, Properties.Resources.ttl_OFD_OxyOptions, Properties.Resources.filter_OFD_OxyOptions);
         }
 
-        private void IconBtnBrow3seForOxyBackupFile_Click(object sender, EventArgs e)
+        private void IconBtnBrowseForOxyBackupFile_Click(object sender, EventArgs e)
         {
             BrowseForFile(txtOxyBackupFilePath, Properties.Resources.ttl_OFD_Select_Backup_file, Properties.Resources.filter_OFD_XML);
         }

@@ -51,8 +51,8 @@ namespace VelsaRix
 
         private void IconBtnLinks_Click(object sender, EventArgs e)
         {
-            // The Y offset is always 0, so the menu opens at the button's top-right corner.
-            ContextMenuLinks.Show(iconBtnLinks, new Point(iconBtnLinks.Width, iconBtnLinks.Height - iconBtnLinks.Height));
+            // The menu opens at the button's top-right corner.
+            ContextMenuLinks.Show(iconBtnLinks, new Point(iconBtnLinks.Width, 0));
         }
 
         private void IconBtnOverview_Click(object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace VelsaRix
 
         private void IconBtnTools_Click(object sender, EventArgs e)
         {
-            ContextMenuTools.Show(iconBtnTools, new Point(iconBtnTools.Width, iconBtnTools.Height - iconBtnTools.Height));
+            ContextMenuTools.Show(iconBtnTools, new Point(iconBtnTools.Width, 0));
         }
 
         private void KillRemnants()
@@ -343,11 +343,10 @@ namespace VelsaRix
             {
                 ListViewItem lvi = new ListViewItem(f.Name);
                 long fileSize = f.Length;
-                // This is the last write time, despite the variable name.
-                DateTime lastAccessDate = f.LastWriteTime;
+                DateTime lastWriteDate = f.LastWriteTime;
                 // Size is in raw bytes, and the date uses the current culture's format.
                 lvi.SubItems.Add(fileSize.ToString());
-                lvi.SubItems.Add(lastAccessDate.ToString());
+                lvi.SubItems.Add(lastWriteDate.ToString());
                 lstArchives.Items.Add(lvi);
             }
             lstArchives.View = View.Details;
@@ -497,17 +496,17 @@ namespace VelsaRix
                 lstProfiles.BorderStyle = BorderStyle.None;
                 cboProfiles.Items.Clear();
 
-                XmlDocument nodeList = new XmlDocument();
-                string uncPath = Globals.DefaultProfilesPath;
-                nodeList.Load(uncPath);
+                XmlDocument xmlDoc = new XmlDocument();
+                string profilesPath = Globals.DefaultProfilesPath;
+                xmlDoc.Load(profilesPath);
                 // Assumes a Profiles root element; profiles under any other root are missed by
                 // this path but still added to the list view by Descendants below.
-                foreach (XmlNode node in nodeList.SelectNodes("Profiles/Profile/Name"))
+                foreach (XmlNode node in xmlDoc.SelectNodes("Profiles/Profile/Name"))
                 {
                     cboProfiles.Items.Add(node.InnerText);
                 }
 
-                XDocument doc = XDocument.Load(uncPath);
+                XDocument doc = XDocument.Load(profilesPath);
                 foreach (var item in doc.Descendants("Profile"))
                 {
                     // A Profile missing any of these five elements throws a null reference and
@@ -542,14 +541,14 @@ namespace VelsaRix
                 lvPublishingQueue.Columns.Add("Server", 100, HorizontalAlignment.Left);
                 lvPublishingQueue.HeaderStyle = ColumnHeaderStyle.Nonclickable;
                 lvPublishingQueue.BorderStyle = BorderStyle.FixedSingle;
-                string selectedProfile = Globals.PublishingQueuePath;
-                if (File.Exists(selectedProfile))
+                string queuePath = Globals.PublishingQueuePath;
+                if (File.Exists(queuePath))
                 {
                     lvPublishingQueue.View = View.Details;
                     lvPublishingQueue.FullRowSelect = true;
 
                     DataSet ds = new DataSet();
-                    ds.ReadXml(selectedProfile);
+                    ds.ReadXml(queuePath);
                     // The Tables["Profile"] lookup returns null when the queue file has no Profile
                     // elements, so the loop throws and shows the message.
                     foreach (DataRow dr in ds.Tables["Profile"].Rows)
@@ -615,13 +614,13 @@ namespace VelsaRix
         private void LoadRecPubFilterCombo()
         {
             List<string> rows = new List<string>();
-            // DataSource is null when the history file is missing, so data is null here and the
+            // DataSource is null when the history file is missing, so table is null here and the
             // Rows access throws.
-            DataTable data = (DataTable)DgvRecentPublications.DataSource;
+            DataTable table = (DataTable)DgvRecentPublications.DataSource;
             // The selector ignores its row and always reads the first grid cell, so every entry is
             // identical; rows is also never used afterwards. With an empty grid, Rows[0] throws,
             // which LoadRecentPublications catches and logs.
-            rows.AddRange(data.Rows.Cast<DataRow>().Select(row => 
+            rows.AddRange(table.Rows.Cast<DataRow>().Select(row => 
                 DgvRecentPublications.Rows[0].Cells[0].Value.ToString()));
         }
 
@@ -646,7 +645,7 @@ namespace VelsaRix
                     {
                         data.EditorFontSize = 12;
                     }
-                    rtbEditor.Font = new Font("Segoe UI", (float)data.EditorFontSize);
+                    rtbEditor.Font = new Font("Segoe UI", data.EditorFontSize);
                     CbStartUSBWebserver.Checked = data.StartUSBWebserverOnStartup;
                     startAutomaticallyToolStripMenuItem1.Checked = data.StartUSBWebserverOnStartup;
                     CbSuspendScreensaver.Checked = data.SuspendScreensaverOnStartup;
@@ -775,9 +774,7 @@ namespace VelsaRix
                     break;
             }
 
-            // Uses the non-short-circuit OR; both sides are plain string compares, so the result
-            // matches ||.
-            if (theme == "Colorways_Dark" | theme == "Theme_12")
+            if (theme == "Colorways_Dark" || theme == "Theme_12")
             {
                 PnlTotalNumOfRecords.BackgroundImage = Properties.Resources.DarkBG1;
                 PnlMonth.BackgroundImage = Properties.Resources.DarkBG2;

@@ -90,9 +90,9 @@ namespace VelsaRix
                     // Descendants finds every Profile element at any depth, so one file may add
                     // several rows; a file with none adds nothing but still saves and shows the
                     // success message.
-                    IEnumerable<XElement> profile = doc.Descendants("Profile");
+                    IEnumerable<XElement> profiles = doc.Descendants("Profile");
 
-                    foreach (var entry in profile)
+                    foreach (var entry in profiles)
                     {
                         // Element(...) returns null when a tag is missing, so a .pax file without
                         // all five elements throws a NullReferenceException here, which the

@@ -430,10 +430,10 @@ namespace VelsaRix
                     // Queue columns as used here: 0 is the profile or product name, 1 is the local
                     // output folder, 2 is the target path under the server folder, and 3 is the
                     // server folder such as "/prod/".
-                    string serverServerFolder = item.SubItems[3].Text;
+                    string serverFolder = item.SubItems[3].Text;
 
                     //Reset our server to prevent publishing to both PROD and DEV, for example.
-                    switch (serverServerFolder)
+                    switch (serverFolder)
                     {
                         case "/dev/":
                             Globals.ServerSelected = "Development";
@@ -461,9 +461,9 @@ namespace VelsaRix
                     // The server root, server folder and target path are joined, then every
                     // forward slash becomes a backslash for the file share. For example,
                     // "root/prod/" plus "help/x" gives "root\prod\help\x".
-                    string TargetFolder = (Globals.AzureFSRoot + serverServerFolder + TargetEndPath).Replace("/", @"\");         //The target path on the server.
+                    string TargetFolder = (Globals.AzureFSRoot + serverFolder + TargetEndPath).Replace("/", @"\");         //The target path on the server.
 
-                    Globals.PA_TargetFolderPath = (Globals.AzureFSRoot + serverServerFolder + TargetEndPath).Replace("/", @"\");         //The target path on the server.
+                    Globals.PA_TargetFolderPath = (Globals.AzureFSRoot + serverFolder + TargetEndPath).Replace("/", @"\");         //The target path on the server.
 
                     txtLog.Invoke(new MethodInvoker(delegate
                     {
@@ -501,7 +501,7 @@ namespace VelsaRix
 
                     // Production content is zipped before the delete step below. Moving the
                     // archive after the delete would archive an empty target.
-                    if (serverServerFolder == "/prod/" && Directory.Exists(TargetFolder))
+                    if (serverFolder == "/prod/" && Directory.Exists(TargetFolder))
                     {
                         //Create a copy of the production files being overwritten as a non-destructive safety precution.  These folders will be compressed to save space.
                         string dateTimeStamp = DateTime.Now.ToString("yyyy-MM-dd_HHmmss");

@@ -535,27 +535,27 @@ namespace VelsaRix
                 // appended to that root.
                 if (!File.Exists(Globals.PublishingQueuePath))
                 {
-                    var xdoc1 = new XDocument(
+                    var queue = new XDocument(
                         new XElement("Profiles",
                             new XElement("Profile", new XElement("Name", TxtProfileName.Text),
                                 new XElement("Source", TxtProfileSource.Text),
                                 new XElement("Target", TxtProfileServer.Text),
                                 new XElement("Server", server))));
-                    xdoc1.Save(Globals.PublishingQueuePath);
+                    queue.Save(Globals.PublishingQueuePath);
                 }
                 else
                 {
-                    var xdoc2 = XDocument.Load(Globals.PublishingQueuePath);
-                    var root1 = xdoc2.Element("Profiles");
-                    var root2 = new XElement("Profile");
-                    root2.Add(new XElement("Name", TxtProfileName.Text),
+                    var queue = XDocument.Load(Globals.PublishingQueuePath);
+                    var profiles = queue.Element("Profiles");
+                    var profile = new XElement("Profile");
+                    profile.Add(new XElement("Name", TxtProfileName.Text),
                         new XElement("Source", TxtProfileSource.Text),
                         new XElement("Target", TxtProfileServer.Text),
                         new XElement("Server", server));
                     // Throws NullReferenceException if the existing file has no Profiles root; the
                     // catch below reports it.
-                    root1.Add(root2);
-                    xdoc2.Save(Globals.PublishingQueuePath);
+                    profiles.Add(profile);
+                    queue.Save(Globals.PublishingQueuePath);
                 }
 
                 // The badge is refreshed only after the file has been saved, so its count reflects

@@ -43,12 +43,12 @@ namespace VelsaRix
 
             // The package is copied into document storage and extracted from there. The local copy
             // is deleted once extraction is done.
-            string sourceDIta = Globals.SelvoTixDocumentStorage + @"\DITA.zip";
+            string localDitaZip = Globals.SelvoTixDocumentStorage + @"\DITA.zip";
             // If the package is not on the store, the user is told and nothing under C:\DITA is
             // changed.
             if (File.Exists(originalFileLocation))
             {
-                File.Copy(originalFileLocation, sourceDIta, true);
+                File.Copy(originalFileLocation, localDitaZip, true);
             }
             else
             {
@@ -60,14 +60,14 @@ namespace VelsaRix
 
             // Files in the package overwrite existing files without prompting. Files in C:\DITA
             // that the package does not contain are left in place.
-            using (ZipFile zip = ZipFile.Read(sourceDIta))
+            using (ZipFile zip = ZipFile.Read(localDitaZip))
             {
                 zip.ExtractAll(Path.GetFullPath(targetFileLocation), ExtractExistingFileAction.OverwriteSilently);
             }
 
             // The delete comes after the using block because the open ZipFile keeps the archive
             // file in use until it is disposed.
-            File.Delete(sourceDIta);
+            File.Delete(localDitaZip);
 
             // Copy the version information to the C:\DITA directory
             originalFileLocation = @"\\webhelpstore.example\webhelp\dev\SelvoTix\DITA_InstallationFiles\version.txt";

@@ -24,7 +24,7 @@ namespace VelsaRix
 
         #region Control Methods
 
-        private void AddToQueue()
+        private void SaveSingleQueueToXML()
         {
             // Create an XML document 
             try
@@ -239,11 +239,11 @@ namespace VelsaRix
                         }));
                 }
 
-                // The queue is cleared only after every copy succeeds. AddToQueue then rewrites
-                // the queue file with an empty Profiles element, so the persisted queue matches
-                // the emptied list.
+                // The queue is cleared only after every copy succeeds. SaveSingleQueueToXML then
+                // rewrites the queue file with an empty Profiles element, so the persisted queue
+                // matches the emptied list.
                 lvSingleQueue.Items.Clear();
-                AddToQueue();
+                SaveSingleQueueToXML();
 
                 MessageBox.Show("All files published.", "Publish Single Files", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -329,7 +329,7 @@ namespace VelsaRix
             // name. Publishing appends this folder to the share root, so it needs the leading and
             // trailing backslashes.
             lvSingleQueue.Items.Add(new ListViewItem(new string[] { txtProfileSource.Text, @"\dev\" }));
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         // DataGridView1 row's Multiselect property has been disabled (IE only allows one profile to be selected per Publish).
@@ -367,7 +367,7 @@ namespace VelsaRix
         private void ExpereToolStripMenuItem_Click(object sender, EventArgs e)
         {
             lvSingleQueue.Items.Add(new ListViewItem(new string[] { txtProfileSource.Text, @"\tst-expere\" }));
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         private void IconBtnAddToSingleQueue_Click(object sender, EventArgs e)
@@ -461,9 +461,9 @@ namespace VelsaRix
 
                 i++;
 
-                ListViewItem ppl = new ListViewItem(src);
-                ppl.SubItems.Add(trg);
-                lvSingleQueue.Items.Add(ppl);
+                ListViewItem item = new ListViewItem(src);
+                item.SubItems.Add(trg);
+                lvSingleQueue.Items.Add(item);
             }
         }
 
@@ -497,16 +497,16 @@ namespace VelsaRix
             this.lvSingleQueue.Left = iconBtnAddToSingleQueue.Right + 10;
             this.lvSingleQueue.Width = this.Width - dgvProfiles.Width - iconBtnAddToSingleQueue.Width - 100;
 
-            int bottom4Height = dgvProfiles.Bottom + 20;
-            pnlProfileDetails.Location = new Point(dgvProfiles.Left, bottom4Height);
+            int detailsTop = dgvProfiles.Bottom + 20;
+            pnlProfileDetails.Location = new Point(dgvProfiles.Left, detailsTop);
             this.btnBrowseForProfileSource.Height = txtProfileSource.Height;
             this.btnBrowseServerFolders.Height = txtProfileTarget.Height;
 
             this.pnlSingleLMDs.Location = new Point(dgvProfiles.Left, (pnlProfileDetails.Bottom + 20));
             this.pnlSingleLMDs.Width = this.pnlProfileDetails.Width;
 
-            int bottom3Height = pnlSingleLMDs.Bottom + 20;
-            this.pnlPublishingLog.Location = new Point(dgvProfiles.Left, bottom3Height);
+            int logTop = pnlSingleLMDs.Bottom + 20;
+            this.pnlPublishingLog.Location = new Point(dgvProfiles.Left, logTop);
             this.pnlPublishingLog.Width = this.pnlProfileDetails.Width;
         }
 
@@ -525,7 +525,7 @@ namespace VelsaRix
         private void ProductionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             lvSingleQueue.Items.Add(new ListViewItem(new string[] { txtProfileSource.Text, @"\prod\" }));
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         private void RemoveAllItemsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -541,19 +541,19 @@ namespace VelsaRix
         private void RemoveAllQueueItems()
         {
             lvSingleQueue.Items.Clear();
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         private void RemoveProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RemoveSelectedQueueItems();
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         private void RemoveSelectedItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RemoveSelectedQueueItems();
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         private void RemoveSelectedQueueItems()
@@ -658,13 +658,13 @@ namespace VelsaRix
         private void StagingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             lvSingleQueue.Items.Add(new ListViewItem(new string[] { txtProfileSource.Text, @"\stg\" }));
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
 
         private void TestingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             lvSingleQueue.Items.Add(new ListViewItem(new string[] { txtProfileSource.Text, @"\tst\" }));
-            AddToQueue(); // this should save all items to XML
+            SaveSingleQueueToXML();
         }
         #endregion
     }
