@@ -42,11 +42,9 @@ namespace VelsaRix
         }
         private void BtnReplaceAll_Click(object sender, EventArgs e)
         {
-            string replaceThis = comboFind.Text;
-            string withThis = comboReplace.Text;
-            if (replaceThis.Length > 0)
+            if (comboFind.Text.Length > 0)
             {
-                QuickReplace(rtbEditor, replaceThis, withThis);
+                QuickReplace(rtbEditor, comboFind.Text, comboReplace.Text);
             }
         }
         private void Editor_Load(object sender, EventArgs e)
@@ -203,13 +201,12 @@ namespace VelsaRix
             // rather than showing the previous document.
             rtbEditor.Clear();
 
-            string selection = ToolStripComboDocSelection.Text;
             // Case labels must equal the item text exactly. Text that matches no label only clears
             // the editor. Globals.CurrentEditorDocPath changes only when a file is shown in place,
             // and Notepad opens leave it as it was.
             try
             {
-                switch (selection)
+                switch (ToolStripComboDocSelection.Text)
                 {
                     case "DITA Files Changelog":
                         if (OpenInNotepad == true)
@@ -261,9 +258,7 @@ namespace VelsaRix
                         }
                         else
                         {
-                            string msg = Properties.Resources.msg_AudienceVariableFileMissing;
-                            string ttlmsg = Properties.Resources.ttl_FileNotFound;
-                            System.Windows.Forms.MessageBox.Show(msg, ttlmsg, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                            System.Windows.Forms.MessageBox.Show(Properties.Resources.msg_AudienceVariableFileMissing, Properties.Resources.ttl_FileNotFound, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         }
                         break;
                     case "Corporate Publishing Log":

@@ -143,9 +143,7 @@ namespace VelsaRix
         {
             using (Graphics g = Graphics.FromHwnd(IntPtr.Zero))
             {
-                float dpiX = g.DpiX;
-                float dpiY = g.DpiY;
-                return new float[] { dpiX, dpiY };
+                return new float[] { g.DpiX, g.DpiY };
             }
         }
 
@@ -572,10 +570,8 @@ namespace VelsaRix
                         }
                         else
                         {
-                            var msg = "The audience variables file does not exist." + Environment.NewLine +
-                                "When you add variables to the audience list (within PubAssist) the file will be automatically created.";
-                            var ttl = "File not found";
-                            MessageBox.Show(msg, ttl, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show("The audience variables file does not exist." + Environment.NewLine +
+                                "When you add variables to the audience list (within PubAssist) the file will be automatically created.", "File not found", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         break;
                     case "Corporate Publishing Log":

@@ -171,7 +171,6 @@ namespace VelsaRix
             pnlPubAssist.HorizontalScroll.Visible = false;
 
             /* SECTION FOR RESTORING FROM USER SETTINGS */
-            bool boolReopenProfile = Properties.Settings.Default.ReopenLastProfileOnStartup;
             // Read before the combo is set below; assigning SelectedIndex can raise selection
             // handlers that overwrite LastProfile.
             int ReopenProfile = data.LastProfile;
@@ -179,7 +178,7 @@ namespace VelsaRix
 
             // SelectedIndex must be -1 or a valid index, so a stored value past the end of the
             // list (e.g. after its profile was deleted) reopens nothing.
-            if (boolReopenProfile == true && ReopenProfile < cboProfiles.Items.Count)
+            if (Properties.Settings.Default.ReopenLastProfileOnStartup == true && ReopenProfile < cboProfiles.Items.Count)
             {
                 cboProfiles.SelectedIndex = ReopenProfile;
                 CheckForSourceFiles();
@@ -288,9 +287,7 @@ namespace VelsaRix
             }
 
             CursorDefault();
-            string message = "Restoration is complete.";
-            string title = "Restore Archive";
-            MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("Restoration is complete.", "Restore Archive", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
 
@@ -298,25 +295,23 @@ namespace VelsaRix
         private void SaveLogToLocal()
         {
             string read = string.Empty;
-            var writeTxt = txtLog.Text;
             if (File.Exists(Globals.PublishLogPath))
             {
                 read = File.ReadAllText(Globals.PublishLogPath);
             }
             // The current log is written before the old file contents, so the newest run is always
             // at the top.
-            File.WriteAllText(Globals.PublishLogPath, writeTxt + Environment.NewLine + read);
+            File.WriteAllText(Globals.PublishLogPath, txtLog.Text + Environment.NewLine + read);
         }
         #endregion
 
         #region SavePublishingQueueToXML
         private void SavePublishingQueueToXML()
         {
-            var path = Globals.PublishingQueuePath;
             XmlWriterSettings settings = new XmlWriterSettings() { Indent = true, IndentChars = "  " };
             // The whole file is rewritten from the list view on every save; an empty queue gives
             // an empty Profiles element.
-            using (XmlWriter write = XmlWriter.Create(path, settings))
+            using (XmlWriter write = XmlWriter.Create(Globals.PublishingQueuePath, settings))
             {
                 write.WriteStartDocument();
                 write.WriteStartElement("Profiles");
@@ -343,14 +338,13 @@ namespace VelsaRix
         #region SaveXMLToDefaultPath
         private void SaveXMLToDefaultPath()
         {
-            bool boolUpdatedProfiles = Properties.Settings.Default.UseUpdatedProfilesFile;
             // set to Indent = true - will structure this xml with spaces to enhance reading.
             XmlWriterSettings settings = new XmlWriterSettings() { Indent = true, IndentChars = "  " };
 
             // The updated profiles file also stores sub-items 5 to 16, the last-modified and
             // last-published dates for each environment; each item must have 17 sub-items or this
             // throws.
-            if (boolUpdatedProfiles == true)
+            if (Properties.Settings.Default.UseUpdatedProfilesFile == true)
             {
                 using (XmlWriter write = XmlWriter.Create(Globals.LDMProfilesPath, settings))
                 {
@@ -411,8 +405,7 @@ namespace VelsaRix
         {
             // The active button takes the form's back color and the rest become transparent;
             // unknown names leave all buttons as they are.
-            string target = Globals.ButtonSelected;
-            switch (target)
+            switch (Globals.ButtonSelected)
             {
                 case "Overview":
                     iconBtnOverview.BackColor = this.BackColor;
@@ -883,16 +876,13 @@ namespace VelsaRix
                         // Overwrites the shared installer; true allows replacing the existing
                         // file.
                         File.Copy(sourcePath, destinationPath, true);
-                        string title = "Publish complete";
                         // A failure other than FileNotFoundException, such as access denied on the
                         // share, is not caught and leaves the wait cursor on.
-                        MessageBox.Show(Properties.Resources.msg_OverwriteIDTSuccessful, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Properties.Resources.msg_OverwriteIDTSuccessful, "Publish complete", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        string message = "The source file does not exist in the expected location:" + Environment.NewLine + sourcePath;
-                        string title = "Source file not found";
-                        MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("The source file does not exist in the expected location:" + Environment.NewLine + sourcePath, "Source file not found", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     CursorDefault();
                 }
@@ -912,9 +902,7 @@ namespace VelsaRix
             // Empty text means no profile is loaded; Process.Start opens the folder in Explorer.
             if (string.IsNullOrEmpty(TxtProfileSource.Text))
             {
-                string message = "You must first select a profile.";
-                string title = "Cannot open Source location.";
-                System.Windows.Forms.MessageBox.Show(message, title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show("You must first select a profile.", "Cannot open Source location.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
             }
             else

@@ -342,11 +342,9 @@ namespace VelsaRix
             foreach (FileInfo f in fi)
             {
                 ListViewItem lvi = new ListViewItem(f.Name);
-                long fileSize = f.Length;
-                DateTime lastWriteDate = f.LastWriteTime;
                 // Size is in raw bytes, and the date uses the current culture's format.
-                lvi.SubItems.Add(fileSize.ToString());
-                lvi.SubItems.Add(lastWriteDate.ToString());
+                lvi.SubItems.Add(f.Length.ToString());
+                lvi.SubItems.Add(f.LastWriteTime.ToString());
                 lstArchives.Items.Add(lvi);
             }
             lstArchives.View = View.Details;

@@ -562,9 +562,7 @@ namespace VelsaRix
             // the script path of the running copy.
             string sScriptPath = Application.StartupPath + @"\ps1\DeployDitaFilesToAzure\DeployDitaFiles.ps1";
 
-            string sStr = "Runs script located in: " + Environment.NewLine + sScriptPath;
-
-            DeployDITAFilesToAzureToolStripMenuItem.ToolTipText = sStr;
+            DeployDITAFilesToAzureToolStripMenuItem.ToolTipText = "Runs script located in: " + Environment.NewLine + sScriptPath;
         }
 
         protected override void Dispose(bool disposing)

@@ -627,13 +627,9 @@ namespace VelsaRix
                     }));
 
                     PlaySound(@"C:\Windows\Media\Windows Notify System Generic.wav"); //Notify completion by playing an audio beep
-                    string tip = "Publishing complete";
-                    string message = Globals.RecPub_ProfileName + " has been published to " + Globals.RecPub_ServerPublishedTo;
-                    int timeout = 5000;
-
                     txtLog.Invoke(new MethodInvoker(delegate
                     {
-                        ShowBalloonNotification(tip, message, timeout);
+                        ShowBalloonNotification("Publishing complete", Globals.RecPub_ProfileName + " has been published to " + Globals.RecPub_ServerPublishedTo, 5000);
                     }));
 
                     if (Properties.Settings.Default.ShowInBrowser == true)

@@ -591,24 +591,17 @@ namespace VelsaRix
             int valProfileDetails = 0;
             int valPubLog = 0;
             int valPubQueue = 0;
-            // valGroup4 is never changed, so it always adds 0 to the sum.
-            int valGroup4 = 0;
 
-            bool lastModifiedDatesIsVisible = pnlLastModifiedDates.Visible;
-            bool profileDetailsIsVisible = PnlProfileDetails.Visible;
-            bool pubLogIsVisible = pnlPublishingLog.Visible;
-            bool pubQueueIsVisible = pnlPublishingQueue.Visible;
-
-            if (lastModifiedDatesIsVisible)
+            if (pnlLastModifiedDates.Visible)
                 valLastModified = 1;
-            if (profileDetailsIsVisible)
+            if (PnlProfileDetails.Visible)
                 valProfileDetails = 3;
-            if (pubLogIsVisible)
+            if (pnlPublishingLog.Visible)
                 valPubLog = 5;
-            if (pubQueueIsVisible)
+            if (pnlPublishingQueue.Visible)
                 valPubQueue = 11;
 
-            int combinedValues = valLastModified + valProfileDetails + valPubLog + valGroup4 + valPubQueue;
+            int combinedValues = valLastModified + valProfileDetails + valPubLog + valPubQueue;
             Console.WriteLine("CombinedValues = " + combinedValues);
 
             // Bottom edge of the profile selection panel; the groups below are stacked from here.

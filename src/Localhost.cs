@@ -18,9 +18,7 @@ namespace VelsaRix
         public static void UpdateWebhelpIncludesAsk()
         {
 
-            string msg = Properties.Resources.msg_UpdateLocalhostFIles + Environment.NewLine + Environment.NewLine + Properties.Resources.msg_DoYouWantToContinue; 
-            string ttl = Properties.Resources.ttl_UpdateLocalhostFiles;
-            DialogResult result = MessageBox.Show(msg, ttl, MessageBoxButtons.YesNo);
+            DialogResult result = MessageBox.Show(Properties.Resources.msg_UpdateLocalhostFIles + Environment.NewLine + Environment.NewLine + Properties.Resources.msg_DoYouWantToContinue, Properties.Resources.ttl_UpdateLocalhostFiles, MessageBoxButtons.YesNo);
 
             if (result == DialogResult.Yes)
             {
@@ -52,9 +50,7 @@ namespace VelsaRix
             }
             else
             {
-                string msg = Properties.Resources.msg_FileMissing;
-                string ttl = Properties.Resources.ttl_FileMissing;
-                MessageBox.Show(msg, ttl, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Properties.Resources.msg_FileMissing, Properties.Resources.ttl_FileMissing, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -79,9 +75,7 @@ namespace VelsaRix
 
             Cursor.Current = Cursors.Default;
             
-            string msg2 = Properties.Resources.msg_DitaFilesUpdated;
-            string ttl2 = Properties.Resources.ttl_DitaFilesUpdated;
-            MessageBox.Show(msg2, ttl2, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(Properties.Resources.msg_DitaFilesUpdated, Properties.Resources.ttl_DitaFilesUpdated, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         }
 
@@ -97,9 +91,7 @@ namespace VelsaRix
             string msg_Complete = Properties.Resources.msg_UpdateLocalhostResourcesComplete + Environment.NewLine;
 
 
-            string msg = Properties.Resources.msg_UpdateLocalhostResources;
-            string ttl = Properties.Resources.ttl_UpdateLocalhostResources;
-            DialogResult result = MessageBox.Show(msg, ttl, System.Windows.Forms.MessageBoxButtons.YesNo
+            DialogResult result = MessageBox.Show(Properties.Resources.msg_UpdateLocalhostResources, Properties.Resources.ttl_UpdateLocalhostResources, System.Windows.Forms.MessageBoxButtons.YesNo
             , System.Windows.Forms.MessageBoxIcon.Exclamation);
             if (result == DialogResult.Yes)
             {
@@ -174,9 +166,7 @@ namespace VelsaRix
             {
                 UpdatesAvailable = false;
 
-                string msg3 = Properties.Resources.msg_NoResourceUpdates;
-                string ttl3 = Properties.Resources.ttl_NoResourceUpdates;
-                MessageBox.Show(msg3, ttl3, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Properties.Resources.msg_NoResourceUpdates, Properties.Resources.ttl_NoResourceUpdates, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

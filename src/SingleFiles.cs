@@ -111,10 +111,7 @@ namespace VelsaRix
         {
             if (string.IsNullOrEmpty(txtProfileSource.Text))
             {
-                string message = "You must first select a profile.";
-                string caption = "Cannot open Source location.";
-                MessageBoxButtons buttons = MessageBoxButtons.OK;
-                MessageBox.Show(message, caption, buttons, MessageBoxIcon.Exclamation);
+                MessageBox.Show("You must first select a profile.", "Cannot open Source location.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             else
@@ -127,10 +124,7 @@ namespace VelsaRix
         {
             if (string.IsNullOrEmpty(txtProfileSource.Text) || string.IsNullOrEmpty(txtProfileTarget.Text))
             {
-                string message = "You must first provide the Source and Target locations.";
-                string caption = "Add Single File Profile";
-                MessageBoxButtons buttons = MessageBoxButtons.OK;
-                MessageBox.Show(message, caption, buttons, MessageBoxIcon.Exclamation);
+                MessageBox.Show("You must first provide the Source and Target locations.", "Add Single File Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -187,11 +181,7 @@ namespace VelsaRix
             }
             catch (Exception ex)
             {
-                string message = "You must select a profile before attempting to delete." + Environment.NewLine + Environment.NewLine + "Error message received" + Environment.NewLine + ex;
-                string caption = "Cannot delete proile";
-                MessageBoxButtons buttons = MessageBoxButtons.OK;
-
-                MessageBox.Show(message, caption, buttons, MessageBoxIcon.Hand);
+                MessageBox.Show("You must select a profile before attempting to delete." + Environment.NewLine + Environment.NewLine + "Error message received" + Environment.NewLine + ex, "Cannot delete proile", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -374,10 +364,7 @@ namespace VelsaRix
         {
             if (string.IsNullOrEmpty(txtProfileSource.Text))
             {
-                string message = "You must first select a profile.";
-                string caption = "Add to Single Queue";
-                MessageBoxButtons buttons = MessageBoxButtons.OK;
-                MessageBox.Show(message, caption, buttons, MessageBoxIcon.Exclamation);
+                MessageBox.Show("You must first select a profile.", "Add to Single Queue", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
