@@ -486,10 +486,10 @@ namespace VelsaRix
 
                     if (cbShowProgressBars.Checked)
                     {
-                        Task t1 = Task.Factory.StartNew(() => GetCountOfLocalAndRemoteFiles());
+                        Task fileCount = Task.Factory.StartNew(() => GetCountOfLocalAndRemoteFiles());
                         // Blocking here makes the file counts finish before the marker file is
                         // written and the target is archived or emptied.
-                        t1.Wait(); //Required so it completes before moving to next item
+                        fileCount.Wait(); //Required so it completes before moving to next item
                     }
 
                     // The lpd.txt marker holds the publish start time ("MM/dd/yyyy HH:mm") in the

@@ -437,7 +437,6 @@ namespace VelsaRix
             }
 
             XDocument doc = XDocument.Load(Globals.PublishingSingleQueuePath);
-            int i = 0;
 
             foreach (var Profile in doc.Descendants("Profile"))
             {
@@ -445,8 +444,6 @@ namespace VelsaRix
                 // null.
                 string src = Profile.Attribute("Source").Value;
                 string trg = Profile.Attribute("Target").Value;
-
-                i++;
 
                 ListViewItem item = new ListViewItem(src);
                 item.SubItems.Add(trg);
